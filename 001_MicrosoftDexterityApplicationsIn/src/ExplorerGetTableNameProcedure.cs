@@ -1,0 +1,203 @@
+namespace Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary
+{
+    using System;
+    using Microsoft.Dexterity.Bridge;
+
+    /// <summary>
+    /// The procedure ExplorerGetTableName from the Dynamics dictionary.
+    /// </summary>
+    public class ExplorerGetTableNameProcedure : ProcedureBase
+    {
+        /// <summary>
+        /// Holds the one shared wrapper; it is created on first use of _Instance and then reused
+        /// for every call and every event subscription.
+        /// </summary>
+        private static ExplorerGetTableNameProcedure instance;
+
+        /// <summary>
+        /// Fires before the original script.
+        /// </summary>
+        public event InvokeEventHandler InvokeBeforeOriginal
+        {
+            add { AddEventHandler(value, AttachType.Before); }
+            remove { RemoveEventHandler(value); }
+        }
+
+        /// <summary>
+        /// Fires after the original script.
+        /// </summary>
+        public event InvokeEventHandler InvokeAfterOriginal
+        {
+            add { AddEventHandler(value, AttachType.After); }
+            remove { RemoveEventHandler(value); }
+        }
+
+        /// <summary>
+        /// The private constructor.
+        /// </summary>
+        private ExplorerGetTableNameProcedure()
+        {
+        }
+
+        /// <inheritdoc />
+        protected override Script WrappedScript
+        {
+            // The script is looked up by name each time, so a missing procedure only shows up when
+            // it is invoked or hooked.
+            get { return root.Dictionary.Procedures["Explorer_Get_Table_Name"]; }
+        }
+
+        /// <summary>
+        /// Gets an instance of this procedure.
+        /// </summary>
+        [CLSCompliant(false)]
+        public static ExplorerGetTableNameProcedure _Instance
+        {
+            get
+            {
+                // This check is not locked; two threads reaching it at once could each build a
+                // wrapper, and only the last one assigned stays stored.
+                if (instance == null)
+                {
+                    instance = new ExplorerGetTableNameProcedure();
+                }
+                return instance;
+            }
+        }
+
+        /// <inheritdoc />
+        protected override void FireInvokeEvent(Argument[] args, Delegate handler)
+        {
+            var typedHandler = (InvokeEventHandler)handler;
+            typedHandler(this, new InvokeEventArgs(args));
+        }
+
+        /// <summary>
+        /// Invokes the script using the provided arguments.
+        /// </summary>
+        /// <param name="inoutParam1">Type: CString, Length: 512 (Count includes, non transferable, null terminating character.)</param>
+        /// <param name="inParam2">Type: SInt16</param>
+        /// <param name="inParam3">Type: SInt16</param>
+        /// <param name="inParam4">Type: SInt16</param>
+        /// <param name="inParam5">Type: SInt16</param>
+        /// <param name="inParam6">Type: SInt16</param>
+        [CLSCompliant(false)]
+        public void Invoke(ref Field<string> inoutParam1, FieldReadOnly<short> inParam2, FieldReadOnly<short> inParam3, FieldReadOnly<short> inParam4, FieldReadOnly<short> inParam5, FieldReadOnly<short> inParam6)
+        {
+            var args = new Argument[6];
+            // The in-out string takes the first slot; its current value is sent in and may be
+            // replaced by the script or by handlers.
+            args[0] = root.PrimitiveToArgument(inoutParam1);
+            args[1] = root.PrimitiveToArgument(inParam2);
+            args[2] = root.PrimitiveToArgument(inParam3);
+            args[3] = root.PrimitiveToArgument(inParam4);
+            args[4] = root.PrimitiveToArgument(inParam5);
+            args[5] = root.PrimitiveToArgument(inParam6);
+            WrappedScript.Invoke(args);
+            // The result is copied back only into a field that is not anchored; an anchored field
+            // keeps its own value.
+            if (!inoutParam1.IsAnchored) inoutParam1.Value = (string)args[0].Value;
+        }
+
+        /// <summary>
+        /// Invokes the script using the provided arguments.
+        /// </summary>
+        /// <param name="inoutParam1">Type: CString, Length: 512 (Count includes, non transferable, null terminating character.)</param>
+        /// <param name="inParam2">Type: SInt16</param>
+        /// <param name="inParam3">Type: SInt16</param>
+        /// <param name="inParam4">Type: SInt16</param>
+        /// <param name="inParam5">Type: SInt16</param>
+        /// <param name="inParam6">Type: SInt16</param>
+        [CLSCompliant(false)]
+        public void Invoke(ref string inoutParam1, short inParam2, short inParam3, short inParam4, short inParam5, short inParam6)
+        {
+            // Unlike the out form, the caller's string is passed in as it is, so the script starts
+            // from the value the caller supplied.
+            Field<string> tempInoutParam1 = inoutParam1;
+            FieldReadOnly<short> tempInParam2 = inParam2;
+            FieldReadOnly<short> tempInParam3 = inParam3;
+            FieldReadOnly<short> tempInParam4 = inParam4;
+            FieldReadOnly<short> tempInParam5 = inParam5;
+            FieldReadOnly<short> tempInParam6 = inParam6;
+            this.Invoke(ref tempInoutParam1, tempInParam2, tempInParam3, tempInParam4, tempInParam5, tempInParam6);
+            // The temporary is not anchored, so the caller's variable always receives the script's
+            // result.
+            inoutParam1 = tempInoutParam1;
+        }
+
+        /// <summary>
+        /// Provides data for the Invoke events.
+        /// </summary>
+        public class InvokeEventArgs : ProcedureEventArgs
+        {
+            /// <summary>Type: CString, Length: 512 (Count includes, non transferable, null terminating character.)</summary>
+            private string _inoutParam1;
+            /// <summary>Type: SInt16</summary>
+            private short _inParam2;
+            /// <summary>Type: SInt16</summary>
+            private short _inParam3;
+            /// <summary>Type: SInt16</summary>
+            private short _inParam4;
+            /// <summary>Type: SInt16</summary>
+            private short _inParam5;
+            /// <summary>Type: SInt16</summary>
+            private short _inParam6;
+
+            internal InvokeEventArgs(Argument[] args)
+                : base(args)
+            {
+                _inoutParam1 = (string)args[0].Value;
+                _inParam2 = (short)args[1].Value;
+                _inParam3 = (short)args[2].Value;
+                _inParam4 = (short)args[3].Value;
+                _inParam5 = (short)args[4].Value;
+                _inParam6 = (short)args[5].Value;
+            }
+
+            /// <summary>Type: CString, Length: 512 (Count includes, non transferable, null terminating character.)</summary>
+            public virtual string inoutParam1
+            {
+                get { return _inoutParam1; }
+                // Writing this also updates the shared argument, so a before-handler changes the
+                // script's input and an after-handler changes the caller's result; the CString
+                // holds at most 511 characters plus the terminator.
+                set { _inoutParam1 = value; _arguments[0].Value = value; }
+            }
+
+            /// <summary>Type: SInt16</summary>
+            public virtual short inParam2
+            {
+                get { return _inParam2; }
+            }
+
+            /// <summary>Type: SInt16</summary>
+            public virtual short inParam3
+            {
+                get { return _inParam3; }
+            }
+
+            /// <summary>Type: SInt16</summary>
+            public virtual short inParam4
+            {
+                get { return _inParam4; }
+            }
+
+            /// <summary>Type: SInt16</summary>
+            public virtual short inParam5
+            {
+                get { return _inParam5; }
+            }
+
+            /// <summary>Type: SInt16</summary>
+            public virtual short inParam6
+            {
+                get { return _inParam6; }
+            }
+        }
+
+        /// <summary>
+        /// Represents the method that will handle the Invoke events.
+        /// </summary>
+        public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+    }
+}

@@ -1,0 +1,101 @@
+namespace Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary {
+    
+    
+    /// <summary>
+    /// dexterity Procedure IR_Drop_Constraints
+    /// </summary>
+    public class IrDropConstraintsProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
+        
+        private static IrDropConstraintsProcedure instance;
+        
+        /// <summary>
+        /// Occurs before IR_Drop_Constraints is invoked
+        /// </summary>
+        /// <remarks>
+        /// Event handlers cannot change the parameters or return value of IR_Drop_Constraints. 
+        /// Changing event args has no affect on the method or its return value. 
+        /// If the method has been replaced, event handlers are not called.
+        /// </remarks>
+        public event InvokeEventHandler InvokeBeforeOriginal {
+            add {
+                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+            }
+            remove {
+                RemoveEventHandler(value);
+            }
+        }
+        
+        /// <summary>
+        /// Occurs after IR_Drop_Constraints is invoked
+        /// </summary>
+        /// <remarks>
+        /// Event handlers cannot change the parameters or return value of IR_Drop_Constraints. 
+        /// Changing event args has no affect on the method or its return value. 
+        /// If the method has been replaced, event handlers are not called.
+        /// </remarks>
+        public event InvokeEventHandler InvokeAfterOriginal {
+            add {
+                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+            }
+            remove {
+                RemoveEventHandler(value);
+            }
+        }
+        
+        private IrDropConstraintsProcedure() {
+        }
+        
+        protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
+            get {
+                return this.root.Dictionary.Procedures["IR_Drop_Constraints"];
+            }
+        }
+        
+        /// <summary>
+        /// A static managed wrapper around the dexterity IR_Drop_Constraints Procedure
+        /// </summary>
+        [System.CLSCompliant(false)]
+        public static IrDropConstraintsProcedure _Instance {
+            get {
+                if ((instance == null)) {
+                    instance = new IrDropConstraintsProcedure();
+                }
+                return instance;
+            }
+        }
+        
+        protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
+            InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+            typedHandler(this, new InvokeEventArgs(args));
+        }
+        
+        /// <summary>
+        /// Invokes the Procedure.  Called by dexterity, should not be called from managed code, use the InvokeAfterOriginal or InvokeBeforeOriginal events instead.
+        /// </summary>
+        public void Invoke() {
+            Microsoft.Dexterity.Bridge.Argument[] dex_args = new Microsoft.Dexterity.Bridge.Argument[0];
+            WrappedScript.Invoke(dex_args);
+        }
+        
+        /// <summary>
+        /// Provides data for events relating to the procedure IR_Drop_Constraints
+        /// </summary>
+        public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
+            
+            internal InvokeEventArgs(Microsoft.Dexterity.Bridge.Argument[] args) : 
+                    base(args) {
+            }
+        }
+        
+        /// <summary>
+        /// Represents the method that will handle events for procedure IR_Drop_Constraints
+        /// /</summary>
+        /// <param name="sender">
+        /// The source of the event.
+        /// </param>
+        /// <param name="e">
+        /// A InvokeEventArgs that contains the event data.
+        /// </param>
+        public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+    }
+}

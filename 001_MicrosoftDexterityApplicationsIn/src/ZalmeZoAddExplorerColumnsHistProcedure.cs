@@ -1,0 +1,126 @@
+namespace Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary
+{
+    using Microsoft.Dexterity.Applications;
+    using Microsoft.Dexterity.Bridge;
+    
+    
+    /// <summary>
+    /// Wraps the zalmeZo_Add_Explorer_Columns_HIST procedure so an add-in can call it or attach
+    /// handlers that run before or after it.
+    /// </summary>
+    public class ZalmeZoAddExplorerColumnsHistProcedure : ProcedureBase
+    {
+
+        /// <summary>
+        /// Created lazily by _Instance; the getter takes no lock, so two threads reaching it at
+        /// once could each build an instance.
+        /// </summary>
+        private static ZalmeZoAddExplorerColumnsHistProcedure instance;
+
+        /// <summary>
+        /// Adds a event handler to the zalmeZo_Add_Explorer_Columns_HIST procedure
+        /// </summary>
+        public event InvokeEventHandler InvokeBeforeOriginal
+        {
+            add
+            {
+                // Before handlers run ahead of the wrapped procedure and receive the same argument
+                // array it will get.
+                AddEventHandler(value, AttachType.Before);
+            }
+            remove
+            {
+                // Removal does not look at which event the handler was added through, so this
+                // removes it whether it was attached before or after.
+                RemoveEventHandler(value);
+            }
+        }
+
+        /// <summary>
+        /// Adds a event handler to the zalmeZo_Add_Explorer_Columns_HIST procedure
+        /// </summary>
+        public event InvokeEventHandler InvokeAfterOriginal
+        {
+            add
+            {
+                AddEventHandler(value, AttachType.After);
+            }
+            remove
+            {
+                RemoveEventHandler(value);
+            }
+        }
+        
+        /// <summary>
+        /// Private so that _Instance is the only way to get a wrapper.
+        /// </summary>
+        private ZalmeZoAddExplorerColumnsHistProcedure()
+            : base()
+        {
+        }
+
+        /// <summary>
+        /// Gets a reference to the procedure being wrapped
+        /// </summary>
+        protected override Script WrappedScript
+        {
+            get
+            {
+                // Looked up by name on every access; the string must match the procedure name in
+                // the dictionary exactly.
+                return root.Dictionary.Procedures["zalmeZo_Add_Explorer_Columns_HIST"];
+            }
+        }
+
+        /// <summary>
+        /// Gets the singleton instance of the zalmeZo_Add_Explorer_Columns_HIST procedure
+        /// </summary>
+        [System.CLSCompliant(false)]
+        public static ZalmeZoAddExplorerColumnsHistProcedure _Instance
+        {
+            get
+            {
+                if ((instance == null))
+                {
+                    instance = new ZalmeZoAddExplorerColumnsHistProcedure();
+                }
+                return instance;
+            }
+        }
+        
+        protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler)
+        {
+            InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+            // The base class hands over an untyped delegate; the cast only holds because both
+            // events take InvokeEventHandler.
+            typedHandler(this, new InvokeEventArgs(args));
+        }
+        
+        /// <summary>
+        /// Invokes the zalmeZo_Add_Explorer_Columns_HIST procedure
+        /// </summary>
+        public void Invoke()
+        {
+            Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[0];
+            // The procedure takes no parameters, so an empty argument array is passed.
+            WrappedScript.Invoke(arguments, InvokeOptions.None);
+        }
+
+        /// <summary>
+        /// Provides arguments for a cancellable event for the zalmeZo_Add_Explorer_Columns_HIST procedure
+        /// </summary>
+        public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs
+        {
+            
+            internal InvokeEventArgs(Microsoft.Dexterity.Bridge.Argument[] args)
+                : base(args)
+            {
+            }
+        }
+        
+        /// <summary>
+        /// Represents the method that will handle a zalmeZo_Add_Explorer_Columns_HIST procedure event
+        /// </summary>
+        public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+    }
+}

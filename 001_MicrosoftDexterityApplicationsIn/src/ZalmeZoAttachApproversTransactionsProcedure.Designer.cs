@@ -1,0 +1,62 @@
+namespace Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary {
+    public class ZalmeZoAttachApproversTransactionsProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
+        
+        private static ZalmeZoAttachApproversTransactionsProcedure instance;
+        
+        public event InvokeEventHandler InvokeBeforeOriginal {
+            add {
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
+            }
+            remove {
+                this.RemoveEventHandler(value);
+            }
+        }
+        
+        public event InvokeEventHandler InvokeAfterOriginal {
+            add {
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
+            }
+            remove {
+                this.RemoveEventHandler(value);
+            }
+        }
+        
+        private ZalmeZoAttachApproversTransactionsProcedure() {
+        }
+        
+        protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
+            get {
+                return root.Dictionary.Procedures["zalmeZo_Attach_Approvers_Transactions"];
+            }
+        }
+        
+        [System.CLSCompliant(false)]
+        public static ZalmeZoAttachApproversTransactionsProcedure _Instance {
+            get {
+                if ((instance == null)) {
+                    instance = new ZalmeZoAttachApproversTransactionsProcedure();
+                }
+                return instance;
+            }
+        }
+        
+        protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
+            InvokeEventHandler f = ((InvokeEventHandler)(handler));
+            f(this, new InvokeEventArgs(args));
+        }
+        
+        public void Invoke() {
+            Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
+            this.WrappedScript.Invoke(args);
+        }
+        
+        public delegate void InvokeEventHandler(object sender, ZalmeZoAttachApproversTransactionsProcedure.InvokeEventArgs e);
+        
+        public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
+            
+            internal InvokeEventArgs(Microsoft.Dexterity.Bridge.Argument[] args) : 
+                    base(args) {
+            }
+        }
+    }
+}

@@ -1,0 +1,180 @@
+using System;
+using System.Collections.Generic;
+using Microsoft.VisualBasic;
+using Microsoft.Dexterity.Bridge;
+using Microsoft.Dexterity.Applications;
+using Microsoft.Dexterity.Applications.Dynamics;
+using Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary;
+
+
+namespace Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary
+{
+    /// <summary>
+    /// Represents <c>Procedure zalmeZo_sp_SubmitApprovalsSelectionForSingleReq</c> in <c>Dictionary InvoiceApprovalsAndAccruals</c>.
+    /// </summary>
+    public class ZalmeZoSpSubmitApprovalsSelectionForSingleReqProcedure : ProcedureBase
+    {
+        /// <summary>
+        /// Event handler delegate for the <see cref="ZalmeZoSpSubmitApprovalsSelectionForSingleReqProcedure.InvokeBeforeOriginal"/> and <see cref="ZalmeZoSpSubmitApprovalsSelectionForSingleReqProcedure.InvokeAfterOriginal"/> events.
+        /// </summary>
+        public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+
+        /// <summary>
+        /// Event arguments class for the <see cref="ZalmeZoSpSubmitApprovalsSelectionForSingleReqProcedure.InvokeBeforeOriginal"/> and <see cref="ZalmeZoSpSubmitApprovalsSelectionForSingleReqProcedure.InvokeAfterOriginal"/> events.
+        /// </summary>
+        public class InvokeEventArgs : ProcedureEventArgs
+        {
+            private int _inoutParam1;
+            private String _inParam2;
+            private String _inParam3;
+            private short _inParam4;
+
+            /// <summary>
+            /// Argument order and types must match the procedure: an int, two strings, then a
+            /// short; the fourth is a short here, unlike the int in the status procedure.
+            /// </summary>
+            internal InvokeEventArgs(Argument[] args) : base(args)
+            {
+                _inoutParam1 = (int)args[0].Value;
+                _inParam2 = (String)args[1].Value;
+                _inParam3 = (String)args[2].Value;
+                _inParam4 = (short)args[3].Value;
+            }
+
+            public virtual int inoutParam1
+            {
+                get
+                {
+                    return _inoutParam1;
+                }
+                // Writing the stored argument as well as the field is what lets a handler change
+                // the value passed on.
+                set
+                {
+                    _inoutParam1 = value;
+                    _arguments[0].Value = value;
+                }
+            }
+
+            /// <summary>
+            /// The in parameters have no setter, so handlers can read but not change them.
+            /// </summary>
+            public virtual String inParam2
+            {
+                get
+                {
+                    return _inParam2;
+                }
+            }
+
+            public virtual String inParam3
+            {
+                get
+                {
+                    return _inParam3;
+                }
+            }
+
+            /// <summary>
+            /// The cast in the constructor needs this argument boxed as a short; an int would
+            /// throw.
+            /// </summary>
+            public virtual short inParam4
+            {
+                get
+                {
+                    return _inParam4;
+                }
+            }
+        }
+        public event InvokeEventHandler InvokeBeforeOriginal
+        {
+            add
+            {
+                AddEventHandler(value, AttachType.Before);
+            }
+            remove
+            {
+                RemoveEventHandler(value);
+            }
+        }
+
+        public event InvokeEventHandler InvokeAfterOriginal
+        {
+            add
+            {
+                AddEventHandler(value, AttachType.After);
+            }
+            remove
+            {
+                RemoveEventHandler(value);
+            }
+        }
+
+        /// <summary>
+        /// Use <see cref="_Instance"/> property to get an instance of this class instead.
+        /// </summary>
+        private ZalmeZoSpSubmitApprovalsSelectionForSingleReqProcedure()
+        {
+        }
+
+        private static ZalmeZoSpSubmitApprovalsSelectionForSingleReqProcedure instance;
+
+        protected override Microsoft.Dexterity.Bridge.Script WrappedScript
+        {
+            get
+            {
+                return root.Dictionary.Procedures["zalmeZo_sp_SubmitApprovalsSelectionForSingleReq"];
+            }
+        }
+
+        [CLSCompliant(false)]
+        public static ZalmeZoSpSubmitApprovalsSelectionForSingleReqProcedure _Instance
+        {
+            get
+            {
+                if (instance == null) instance = new ZalmeZoSpSubmitApprovalsSelectionForSingleReqProcedure();
+                return instance;
+            }
+        }
+
+        protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, Delegate handler)
+        {
+            InvokeEventHandler handler2 = (InvokeEventHandler)handler;
+            handler2(this, new InvokeEventArgs(args));
+        }
+
+
+        /// <summary>
+        /// Arguments are built in the procedure's parameter order; only the first is copied back
+        /// after the call.
+        /// </summary>
+        public void Invoke(ref Field<int> inoutParam1, FieldReadOnly<string> inParam2, FieldReadOnly<string> inParam3, FieldReadOnly<short> inParam4)
+        {
+            Argument[] arguments = new Argument[4];
+            arguments[0] = root.PrimitiveToArgument<int>(inoutParam1.Value);
+            arguments[1] = root.PrimitiveToArgument<String>(inParam2.Value);
+            arguments[2] = root.PrimitiveToArgument<String>(inParam3.Value);
+            arguments[3] = root.PrimitiveToArgument<short>(inParam4.Value);
+            WrappedScript.Invoke(arguments, InvokeOptions.Explicit);
+            // An anchored field is not overwritten from the argument after the call.
+            if (!inoutParam1.IsAnchored)
+                inoutParam1.Value = (int)arguments[0].Value;
+        }
+
+
+        /// <summary>
+        /// Plain values are wrapped as fields for the field overload, and the first value is copied
+        /// back to the caller.
+        /// </summary>
+        public void Invoke(ref int inoutParam1, string inParam2, string inParam3, short inParam4)
+        {
+            Field<int> _inoutParam1 = inoutParam1;
+            FieldReadOnly<string> _inParam2 = inParam2;
+            FieldReadOnly<string> _inParam3 = inParam3;
+            FieldReadOnly<short> _inParam4 = inParam4;
+            Invoke(ref _inoutParam1, _inParam2, _inParam3, _inParam4);
+            inoutParam1 = _inoutParam1;
+        }
+    }
+}

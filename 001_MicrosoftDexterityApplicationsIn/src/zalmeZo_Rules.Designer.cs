@@ -1,0 +1,128 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics.CodeAnalysis;
+
+using Microsoft.Dexterity.Bridge;
+using Microsoft.Dexterity.Shell;
+
+namespace Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary {
+    #region Global Function
+
+    /// <summary>
+    /// Represents the Dexterity IR_Create_zalmeZo_acct_segs_rule procedure.
+    /// </summary>
+    public class IrCreateZalmeZoAcctSegsRuleProcedure : ProcedureBase {
+        static IrCreateZalmeZoAcctSegsRuleProcedure instance;
+
+        /// <summary>
+        /// Occurs before the script executes.
+        /// </summary>
+        public event InvokeEventHandler InvokeBeforeOriginal                             { add { base.AddEventHandler((Delegate)value, AttachType.Before); } remove { base.RemoveEventHandler((Delegate)value); } }
+
+        /// <summary>
+        /// Occurs after the script executes.
+        /// </summary>
+        public event InvokeEventHandler InvokeAfterOriginal                              { add { base.AddEventHandler((Delegate)value, AttachType.After); } remove { base.RemoveEventHandler((Delegate)value); } }
+
+        /// <summary>
+        /// Gets the singleton instance.
+        /// </summary>
+        [CLSCompliant(false)]
+        public static IrCreateZalmeZoAcctSegsRuleProcedure _Instance                         { get { if (instance == null) { instance = new IrCreateZalmeZoAcctSegsRuleProcedure(); } return instance; } }
+
+        IrCreateZalmeZoAcctSegsRuleProcedure() {
+        }
+
+        /// <summary>
+        /// Gets the wrapped script.
+        /// </summary>
+        protected override Script WrappedScript                        { get { return root.Dictionary.Procedures["IR_Create_zalmeZo_acct_segs_rule"]; } }
+        protected override void FireInvokeEvent(Argument[] args, Delegate handler) {
+            InvokeEventHandler strongTypedHandler = (InvokeEventHandler)handler;
+            strongTypedHandler(this, new InvokeEventArgs(args));
+        }
+
+        /// <summary>
+        /// Invokes the script.
+        /// </summary>
+        public          void Invoke() {
+            Argument[] arguments = new Argument[0];
+            WrappedScript.Invoke(arguments, InvokeOptions.None);
+        }
+
+        /// <summary>
+        /// Provides data for the InvokeBefore and InvokeAfter events.
+        /// </summary>
+        public class InvokeEventArgs : ProcedureEventArgs {
+            internal InvokeEventArgs(Argument[] args): base(args) {
+            }
+
+        }
+
+        /// <summary>
+        /// Represents the method that will handle the InvokeAfter and InvokeBefore event of the IR_Create_zalmeZo_acct_segs_rule procedure
+        /// </summary>
+        public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+    }
+    #endregion Global Function IR_Create_zalmeZo_acct_segs_rule
+
+    #region Global Function
+
+    /// <summary>
+    /// Represents the Dexterity InDex_Install_zalmeZo_Rules_Project procedure.
+    /// </summary>
+    public class InDexInstallZalmeZoRulesProjectProcedure : ProcedureBase {
+        static InDexInstallZalmeZoRulesProjectProcedure instance;
+
+        /// <summary>
+        /// Occurs before the script executes.
+        /// </summary>
+        public event InvokeEventHandler InvokeBeforeOriginal                             { add { base.AddEventHandler((Delegate)value, AttachType.Before); } remove { base.RemoveEventHandler((Delegate)value); } }
+
+        /// <summary>
+        /// Occurs after the script executes.
+        /// </summary>
+        public event InvokeEventHandler InvokeAfterOriginal                              { add { base.AddEventHandler((Delegate)value, AttachType.After); } remove { base.RemoveEventHandler((Delegate)value); } }
+
+        /// <summary>
+        /// Gets the singleton instance.
+        /// </summary>
+        [CLSCompliant(false)]
+        public static InDexInstallZalmeZoRulesProjectProcedure _Instance                         { get { if (instance == null) { instance = new InDexInstallZalmeZoRulesProjectProcedure(); } return instance; } }
+
+        InDexInstallZalmeZoRulesProjectProcedure() {
+        }
+
+        /// <summary>
+        /// Gets the wrapped script.
+        /// </summary>
+        protected override Script WrappedScript                        { get { return root.Dictionary.Procedures["InDex_Install_zalmeZo_Rules_Project"]; } }
+        protected override void FireInvokeEvent(Argument[] args, Delegate handler) {
+            InvokeEventHandler strongTypedHandler = (InvokeEventHandler)handler;
+            strongTypedHandler(this, new InvokeEventArgs(args));
+        }
+
+        /// <summary>
+        /// Invokes the script.
+        /// </summary>
+        public          void Invoke() {
+            Argument[] arguments = new Argument[0];
+            WrappedScript.Invoke(arguments, InvokeOptions.None);
+        }
+
+        /// <summary>
+        /// Provides data for the InvokeBefore and InvokeAfter events.
+        /// </summary>
+        public class InvokeEventArgs : ProcedureEventArgs {
+            internal InvokeEventArgs(Argument[] args): base(args) {
+            }
+
+        }
+
+        /// <summary>
+        /// Represents the method that will handle the InvokeAfter and InvokeBefore event of the InDex_Install_zalmeZo_Rules_Project procedure
+        /// </summary>
+        public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+    }
+    #endregion Global Function InDex_Install_zalmeZo_Rules_Project
+}
