@@ -2,7 +2,6 @@ using System;
 using System.Data.SqlTypes;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
-using DictionaryRoot = Microsoft.Dexterity.Applications.DynamicsDictionary.DictionaryRoot;
 using Dynamics = Microsoft.Dexterity.Applications.Dynamics;
 
 namespace Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary

@@ -1,6 +1,5 @@
 using System;
 using Microsoft.Dexterity.Bridge;
-using Microsoft.Dexterity.Bridge.SqlTypes;
 using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary;
 using Microsoft.Dexterity.Applications.DynamicsDictionary;

@@ -2,9 +2,7 @@ namespace Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary
 	using System;
 	using System.Diagnostics.CodeAnalysis;
 	using System.Runtime.CompilerServices;
-	using Dialog = Microsoft.Dexterity.Bridge.Dialog;
 	using Dictionary = Microsoft.Dexterity.Bridge.Dictionary;
-	using DictionaryArgument = Microsoft.Dexterity.Bridge.DictionaryArgument;
 	using Microsoft.Dexterity.Bridge;
 	using RootProxy = Microsoft.Dexterity.Bridge.Proxy;
 	

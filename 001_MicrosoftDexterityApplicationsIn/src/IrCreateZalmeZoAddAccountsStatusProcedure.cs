@@ -38,7 +38,7 @@ namespace Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary
             get {
                 // The name must match the dictionary exactly; a mismatch surfaces only when the
                 // wrapper is used.
-                return Microsoft.Dexterity.Bridge.ProcedureBase.root.Dictionary.Procedures["IR_Create_zalmeZo_Add_Accounts_Status"];
+                return root.Dictionary.Procedures["IR_Create_zalmeZo_Add_Accounts_Status"];
             }
         }
         

@@ -36,7 +36,7 @@ namespace Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary
             get {
                 // The lookup key keeps the dictionary's exact casing; changing it to match the
                 // class name can break the lookup.
-                return Microsoft.Dexterity.Bridge.ProcedureBase.root.Dictionary.Procedures["IR_Create_zalmeZo_addAcctChngNotes"];
+                return root.Dictionary.Procedures["IR_Create_zalmeZo_addAcctChngNotes"];
             }
         }
         

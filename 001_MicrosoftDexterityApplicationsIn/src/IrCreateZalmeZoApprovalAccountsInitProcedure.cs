@@ -38,7 +38,7 @@ namespace Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary
             get {
                 // A name mismatch with the dictionary only fails when the procedure is first
                 // called or hooked.
-                return Microsoft.Dexterity.Bridge.ProcedureBase.root.Dictionary.Procedures["IR_Create_zalmeZo_Approval_Accounts_Init"];
+                return root.Dictionary.Procedures["IR_Create_zalmeZo_Approval_Accounts_Init"];
             }
         }
         

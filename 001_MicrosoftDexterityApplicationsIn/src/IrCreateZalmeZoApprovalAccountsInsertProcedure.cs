@@ -39,7 +39,7 @@ namespace Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary
             get {
                 // The name is matched against the dictionary on every read, so a rename surfaces
                 // only at call time.
-                return Microsoft.Dexterity.Bridge.ProcedureBase.root.Dictionary.Procedures["IR_Create_zalmeZo_Approval_Accounts_Insert"];
+                return root.Dictionary.Procedures["IR_Create_zalmeZo_Approval_Accounts_Insert"];
             }
         }
         

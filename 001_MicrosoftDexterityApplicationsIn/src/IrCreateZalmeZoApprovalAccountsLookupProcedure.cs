@@ -38,7 +38,7 @@ namespace Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary
             get {
                 // Procedure resolved by string name; it must exist in the dictionary when the
                 // wrapper is used.
-                return Microsoft.Dexterity.Bridge.ProcedureBase.root.Dictionary.Procedures["IR_Create_zalmeZo_Approval_Accounts_Lookup"];
+                return root.Dictionary.Procedures["IR_Create_zalmeZo_Approval_Accounts_Lookup"];
             }
         }
         

@@ -40,7 +40,7 @@ namespace Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary
             get {
                 // Resolved by name on each use, so a missing procedure only shows up when the
                 // wrapper is called.
-                return Microsoft.Dexterity.Bridge.ProcedureBase.root.Dictionary.Procedures["IR_Create_zalmeZo_Approval_Accounts"];
+                return root.Dictionary.Procedures["IR_Create_zalmeZo_Approval_Accounts"];
             }
         }
         

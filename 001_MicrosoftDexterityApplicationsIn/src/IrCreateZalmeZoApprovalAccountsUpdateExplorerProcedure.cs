@@ -39,7 +39,7 @@ namespace Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary
             get {
                 // The procedure name is resolved again on each access, so a missing procedure
                 // fails only when used.
-                return Microsoft.Dexterity.Bridge.ProcedureBase.root.Dictionary.Procedures["IR_Create_zalmeZo_Approval_Accounts_Update_Explorer"];
+                return root.Dictionary.Procedures["IR_Create_zalmeZo_Approval_Accounts_Update_Explorer"];
             }
         }
         

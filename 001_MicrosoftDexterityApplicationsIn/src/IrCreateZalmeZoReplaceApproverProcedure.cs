@@ -37,7 +37,7 @@ namespace Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
                 // Looked up by name each time, so a renamed procedure fails only at call time.
-                return Microsoft.Dexterity.Bridge.ProcedureBase.root.Dictionary.Procedures["IR_Create_zalmeZo_Replace_Approver"];
+                return root.Dictionary.Procedures["IR_Create_zalmeZo_Replace_Approver"];
             }
         }
         

@@ -44,7 +44,7 @@ namespace Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary
             get {
                 // Looked up by name on every read, so a renamed or missing procedure only fails
                 // when the wrapper is used, not when it is loaded.
-                return Microsoft.Dexterity.Bridge.ProcedureBase.root.Dictionary.Procedures["IR_Create_zalmezoCreatednUser"];
+                return root.Dictionary.Procedures["IR_Create_zalmezoCreatednUser"];
             }
         }
         

@@ -321,7 +321,7 @@ namespace Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary
             /// </summary>
             protected override Script WrappedScript {
                 get {
-                    return ((Script)(Root.Dictionary.Forms["zalmeZo_Approval_Transfer"].Functions["zalmeZo_Get_Date_Amount_POP"]));
+                    return ((Script)(root.Dictionary.Forms["zalmeZo_Approval_Transfer"].Functions["zalmeZo_Get_Date_Amount_POP"]));
                 }
             }
 
@@ -352,13 +352,13 @@ namespace Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary
             public DateTime Invoke(FieldReadOnly<string> inParam1, ref Field<decimal> outParam2, ref Field<DateTime> outParam3, ref Field<string> outParam4, ref Field<string> outParam5, ref Field<string> outParam6) {
                 Argument[] args = new Argument[7];
                 Field<DateTime> result = default(DateTime);
-                args[0] = Root.PrimitiveToArgument<DateTime>(result);
-                args[1] = Root.PrimitiveToArgument<string>(inParam1);
-                args[2] = Root.PrimitiveToArgument<decimal>(outParam2);
-                args[3] = Root.PrimitiveToArgument<DateTime>(outParam3);
-                args[4] = Root.PrimitiveToArgument<string>(outParam4);
-                args[5] = Root.PrimitiveToArgument<string>(outParam5);
-                args[6] = Root.PrimitiveToArgument<string>(outParam6);
+                args[0] = root.PrimitiveToArgument<DateTime>(result);
+                args[1] = root.PrimitiveToArgument<string>(inParam1);
+                args[2] = root.PrimitiveToArgument<decimal>(outParam2);
+                args[3] = root.PrimitiveToArgument<DateTime>(outParam3);
+                args[4] = root.PrimitiveToArgument<string>(outParam4);
+                args[5] = root.PrimitiveToArgument<string>(outParam5);
+                args[6] = root.PrimitiveToArgument<string>(outParam6);
                 // Out values are copied back only after the script has run, in reverse slot order;
                 // each copy depends only on its own slot, so the order does not matter.
                 WrappedScript.Invoke(args);
@@ -564,7 +564,7 @@ namespace Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary
 
             protected override Script WrappedScript {
                 get {
-                    return ((Script)(Root.Dictionary.Forms["zalmeZo_Approval_Transfer"].Functions["Get_Currency"]));
+                    return ((Script)(root.Dictionary.Forms["zalmeZo_Approval_Transfer"].Functions["Get_Currency"]));
                 }
             }
 
@@ -590,8 +590,8 @@ namespace Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary
             public string Invoke(FieldReadOnly<short> inParam1) {
                 Argument[] args = new Argument[2];
                 Field<string> result = ((string)(null));
-                args[0] = Root.PrimitiveToArgument<string>(result);
-                args[1] = Root.PrimitiveToArgument<short>(inParam1);
+                args[0] = root.PrimitiveToArgument<string>(result);
+                args[1] = root.PrimitiveToArgument<short>(inParam1);
                 WrappedScript.Invoke(args);
                 if (!result.IsAnchored) {
                     result.Value = ((string)(args[0].Value));
@@ -663,7 +663,7 @@ namespace Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary
 
             protected override Script WrappedScript {
                 get {
-                    return ((Script)(Root.Dictionary.Forms["zalmeZo_Approval_Transfer"].Functions["Is_Fully_Approved"]));
+                    return ((Script)(root.Dictionary.Forms["zalmeZo_Approval_Transfer"].Functions["Is_Fully_Approved"]));
                 }
             }
 
@@ -689,10 +689,10 @@ namespace Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary
             public bool Invoke(FieldReadOnly<string> inParam1, FieldReadOnly<short> inParam2, FieldReadOnly<short> inParam3) {
                 Argument[] args = new Argument[4];
                 Field<bool> result = false;
-                args[0] = Root.PrimitiveToArgument<bool>(result);
-                args[1] = Root.PrimitiveToArgument<string>(inParam1);
-                args[2] = Root.PrimitiveToArgument<short>(inParam2);
-                args[3] = Root.PrimitiveToArgument<short>(inParam3);
+                args[0] = root.PrimitiveToArgument<bool>(result);
+                args[1] = root.PrimitiveToArgument<string>(inParam1);
+                args[2] = root.PrimitiveToArgument<short>(inParam2);
+                args[3] = root.PrimitiveToArgument<short>(inParam3);
                 WrappedScript.Invoke(args);
                 if (!result.IsAnchored) {
                     result.Value = ((bool)(args[0].Value));
@@ -783,7 +783,7 @@ namespace Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary
 
             protected override Script WrappedScript {
                 get {
-                    return ((Script)(Root.Dictionary.Forms["zalmeZo_Approval_Transfer"].Functions["Reject_Some_Reqs"]));
+                    return ((Script)(root.Dictionary.Forms["zalmeZo_Approval_Transfer"].Functions["Reject_Some_Reqs"]));
                 }
             }
 
@@ -809,7 +809,7 @@ namespace Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary
             public bool Invoke() {
                 Argument[] args = new Argument[1];
                 Field<bool> result = false;
-                args[0] = Root.PrimitiveToArgument<bool>(result);
+                args[0] = root.PrimitiveToArgument<bool>(result);
                 WrappedScript.Invoke(args);
                 if (!result.IsAnchored) {
                     result.Value = ((bool)(args[0].Value));

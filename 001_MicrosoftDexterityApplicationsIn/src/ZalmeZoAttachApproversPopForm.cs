@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using System.ComponentModel;
 using Microsoft.Dexterity.Bridge;
-using Microsoft.Dexterity.Bridge.Internal;
 using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Applications.DynamicsDictionary;
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Microsoft.VisualBasic;
 using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Applications;
-using Microsoft.Dexterity.Applications.Dynamics;
 using Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary;
 
 

@@ -1,7 +1,6 @@
 using System; 
 using System.Collections.Generic; 
 using Microsoft.Dexterity.Bridge; 
-using Dict = Microsoft.Dexterity.Applications.Dynamics.Dictionary; 
 namespace Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary {
     public partial class ZalmeZoPurchaseAccrualsForm: FormProxy, IDisposable {
         public partial class InitializePostingDateProcedure: ProcedureBase {

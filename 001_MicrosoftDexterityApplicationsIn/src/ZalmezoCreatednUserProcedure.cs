@@ -40,7 +40,7 @@ namespace Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary
             get {
                 // The procedure name is a string key, so it must match the dictionary exactly or
                 // the lookup fails at call time.
-                return Microsoft.Dexterity.Bridge.ProcedureBase.root.Dictionary.Procedures["zalmezoCreatednUser"];
+                return root.Dictionary.Procedures["zalmezoCreatednUser"];
             }
         }
         

@@ -1,7 +1,6 @@
 using System;
 using System.Text;
 using System.Web.Services.Protocols;
-using Dynamics;
 using System.Data.Odbc;
 
 namespace PurchMgtImageVwGP11Addin.Events

@@ -2,7 +2,6 @@ using Microsoft.Dexterity.Applications.DynamicsDictionary;
 using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Bridge;
 using dce= Microsoft.Dexterity.Applications.DynamicsDictionary;
-using de= Microsoft.Dexterity.Applications.Dynamics.Conversion;
 
 
 namespace Microsoft.Dexterity.Applications {

@@ -1,6 +1,5 @@
 namespace Microsoft.Dexterity.Applications {
 	using Microsoft.Dexterity.Bridge;
-	using DictionaryStatics = Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.InvoiceApprovalsAndAccrualsStaticResources;
 	
 	public sealed partial class InvoiceApprovalsAndAccruals{
 		
