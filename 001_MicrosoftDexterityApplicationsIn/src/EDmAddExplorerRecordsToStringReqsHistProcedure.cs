@@ -55,7 +55,7 @@ namespace Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary
             private decimal _inoutParam5;
             private int _inoutParam6;
             private short _inoutParam7;
-            private Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmApproversExplorerTable _inoutParam8;
+            private Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoApproversExplorerTable _inoutParam8;
             /// <summary>
             /// Positions 0 to 7 must match the procedure's parameter order. A wrong cast here
             /// throws when a handler is called.
@@ -71,7 +71,7 @@ namespace Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary
                 _inoutParam7 = ((short)(args[6].Value));
                 // The table argument is bound through a clone of the shared table wrapper, so
                 // handlers work on the record buffer passed in rather than on _Instance.
-                _inoutParam8 = Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmApproversExplorerTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[7].Value)));
+                _inoutParam8 = Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoApproversExplorerTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[7].Value)));
             }
             /// <summary>
             /// In parameters have getters only, since changes would never flow back.
@@ -137,7 +137,7 @@ namespace Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary
             /// Has no setter, so a handler changes the table's contents through the returned object
             /// and never swaps the reference.
             /// </summary>
-            public virtual Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmApproversExplorerTable inoutParam8 {
+            public virtual Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoApproversExplorerTable inoutParam8 {
                 get {
                     return _inoutParam8;
                 }
@@ -152,7 +152,7 @@ namespace Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary
         /// Field overload. The order of arguments has to match the dictionary signature, and index
         /// 7 carries the table reference, not a copy.
         /// </summary>
-        public void Invoke(FieldReadOnly<short> inParam1, FieldReadOnly<bool> inParam2, ref Field<string> inoutParam3, ref Field<System.DateTime> inoutParam4, ref Field<decimal> inoutParam5, ref Field<int> inoutParam6, ref Field<short> inoutParam7, EDmApproversExplorerTable inoutParam8) {
+        public void Invoke(FieldReadOnly<short> inParam1, FieldReadOnly<bool> inParam2, ref Field<string> inoutParam3, ref Field<System.DateTime> inoutParam4, ref Field<decimal> inoutParam5, ref Field<int> inoutParam6, ref Field<short> inoutParam7, ZalmeZoApproversExplorerTable inoutParam8) {
             Argument[] arguments = new Argument[8];
             arguments[0] = root.PrimitiveToArgument(inParam1);
             arguments[1] = root.PrimitiveToArgument(inParam2);
@@ -188,7 +188,7 @@ namespace Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary
         /// Plain-value overload. It wraps each value in a Field, calls the Field overload, then
         /// copies the results back into the ref variables.
         /// </summary>
-        public void Invoke(short inParam1, bool inParam2, ref string inoutParam3, ref System.DateTime inoutParam4, ref decimal inoutParam5, ref int inoutParam6, ref short inoutParam7, EDmApproversExplorerTable inoutParam8) {
+        public void Invoke(short inParam1, bool inParam2, ref string inoutParam3, ref System.DateTime inoutParam4, ref decimal inoutParam5, ref int inoutParam6, ref short inoutParam7, ZalmeZoApproversExplorerTable inoutParam8) {
             FieldReadOnly<short> inParam1Msg = inParam1;
             FieldReadOnly<bool> inParam2Msg = inParam2;
             Field<string> inoutParam3Msg = inoutParam3;
@@ -196,7 +196,7 @@ namespace Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary
             Field<decimal> inoutParam5Msg = inoutParam5;
             Field<int> inoutParam6Msg = inoutParam6;
             Field<short> inoutParam7Msg = inoutParam7;
-            EDmApproversExplorerTable inoutParam8Msg = inoutParam8;
+            ZalmeZoApproversExplorerTable inoutParam8Msg = inoutParam8;
             Invoke(inParam1Msg, inParam2Msg, ref inoutParam3Msg, ref inoutParam4Msg, ref inoutParam5Msg, ref inoutParam6Msg, ref inoutParam7Msg, inoutParam8Msg);
             // These copies are needed because the Field wrappers are locals, and without them the
             // caller's variables would keep their old values.

@@ -8,6 +8,11 @@ namespace Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary
 	
 	public partial class InDexUpgradeTablesForm : FormProxy, IDisposable {
 		public partial class CheckDatabaseInstalledFunction : FunctionBase {
+			private static CheckDatabaseInstalledFunction instance;
+			
+			private CheckDatabaseInstalledFunction() {
+			}
+			
 			/// <summary>
 			/// Created on first access and reused after that, so every caller adds and removes
 			/// handlers on the same object.
@@ -684,6 +689,13 @@ namespace Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before); }
 				remove { RemoveEventHandler(value); }
+			}
+			
+			public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+			
+			public class InvokeEventArgs : FunctionEventArgs {
+				internal InvokeEventArgs(Argument[] args, Argument returnValue) : base(args, returnValue) {
+				}
 			}
 		}
 	}

@@ -1070,5 +1070,29 @@ namespace Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary
                 return this._InDexUpgradeTables;
             }
         }
+        
+        public class FormProcedures {
+            
+            protected internal FormProcedures() {
+            }
+        }
+        
+        public class FormFunctions {
+            
+            protected internal FormFunctions() {
+            }
+        }
+        
+        public class FormTables {
+            
+            protected internal FormTables() {
+            }
+        }
+        
+        public class FormCommands {
+            
+            protected internal FormCommands() {
+            }
+        }
     }
 }

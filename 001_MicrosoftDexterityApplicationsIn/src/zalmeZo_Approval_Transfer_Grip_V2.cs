@@ -196,8 +196,6 @@ namespace Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary
         /// </summary>
         public partial class LastHorizontalFunction : global::Microsoft.Dexterity.Bridge.FunctionBase {
             
-            private static LastHorizontalFunction instance;
-            
             /// <summary>
             /// Raised before the function's body is run.
             /// </summary>

@@ -238,20 +238,20 @@ namespace Microsoft.Dexterity.Applications
             }
             
             [OriginalNameAttribute("eDM_Accrual_HDR")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmAccrualHdrTable EDmAccrualHdr
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoAccrualHdrTable EDmAccrualHdr
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmAccrualHdrTable._Instance;
+                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoAccrualHdrTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("eDM_Accrual_HIST")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmAccrualHistTable EDmAccrualHist
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoAccrualHistTable EDmAccrualHist
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmAccrualHistTable._Instance;
+                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoAccrualHistTable._Instance;
                 }
             }
             
@@ -270,11 +270,11 @@ namespace Microsoft.Dexterity.Applications
             }
             
             [OriginalNameAttribute("eDM_Accrual_LINE")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmAccrualLineTable EDmAccrualLine
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoAccrualLineTable EDmAccrualLine
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmAccrualLineTable._Instance;
+                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoAccrualLineTable._Instance;
                 }
             }
             
@@ -311,47 +311,47 @@ namespace Microsoft.Dexterity.Applications
             /// be seen by the next user of the same property.
             /// </summary>
             [OriginalNameAttribute("eDM_Accruals_Print_TEMP")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmAccrualsPrintTempTable EDmAccrualsPrintTemp
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoAccrualsPrintTempTable EDmAccrualsPrintTemp
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmAccrualsPrintTempTable._Instance;
+                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoAccrualsPrintTempTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("eDM_Accruals_Setup")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmAccrualsSetupTable EDmAccrualsSetup
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoAccrualsSetupTable EDmAccrualsSetup
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmAccrualsSetupTable._Instance;
+                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoAccrualsSetupTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("eDM_Approvals_Accruals")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmApprovalsAccrualsTable EDmApprovalsAccruals
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoApprovalsAccrualsTable EDmApprovalsAccruals
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmApprovalsAccrualsTable._Instance;
+                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoApprovalsAccrualsTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("eDM_Approvals_Barcode_TEMP")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmApprovalsBarcodeTempTable EDmApprovalsBarcodeTemp
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoApprovalsBarcodeTempTable EDmApprovalsBarcodeTemp
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmApprovalsBarcodeTempTable._Instance;
+                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoApprovalsBarcodeTempTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("eDM_Approvals_List_Batch")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmApprovalsListBatchTable EDmApprovalsListBatch
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoApprovalsListBatchTable EDmApprovalsListBatch
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmApprovalsListBatchTable._Instance;
+                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoApprovalsListBatchTable._Instance;
                 }
             }
             
@@ -365,38 +365,38 @@ namespace Microsoft.Dexterity.Applications
             }
             
             [OriginalNameAttribute("eDM_Approvals_List_Key")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmApprovalsListKeyTable EDmApprovalsListKey
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoApprovalsListKeyTable EDmApprovalsListKey
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmApprovalsListKeyTable._Instance;
+                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoApprovalsListKeyTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("eDM_Approvals_List_Key_Batch")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmApprovalsListKeyBatchTable EDmApprovalsListKeyBatch
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoApprovalsListKeyBatchTable EDmApprovalsListKeyBatch
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmApprovalsListKeyBatchTable._Instance;
+                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoApprovalsListKeyBatchTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("eDM_Approvals_Holiday_TRX")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmApprovalsHolidayTrxTable EDmApprovalsHolidayTrx
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoApprovalsHolidayTrxTable EDmApprovalsHolidayTrx
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmApprovalsHolidayTrxTable._Instance;
+                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoApprovalsHolidayTrxTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("eDM_Approvals_List_Key_POP")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmApprovalsListKeyPopTable EDmApprovalsListKeyPop
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoApprovalsListKeyPopTable EDmApprovalsListKeyPop
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmApprovalsListKeyPopTable._Instance;
+                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoApprovalsListKeyPopTable._Instance;
                 }
             }
             
@@ -437,20 +437,20 @@ namespace Microsoft.Dexterity.Applications
             }
             
             [OriginalNameAttribute("eDM_Approvals_On_Hold")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmApprovalsOnHoldTable EDmApprovalsOnHold
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoApprovalsOnHoldTable EDmApprovalsOnHold
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmApprovalsOnHoldTable._Instance;
+                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoApprovalsOnHoldTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("eDM_Approvals_Outstanding")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmApprovalsOutstandingTable EDmApprovalsOutstanding
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoApprovalsOutstandingTable EDmApprovalsOutstanding
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmApprovalsOutstandingTable._Instance;
+                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoApprovalsOutstandingTable._Instance;
                 }
             }
             
@@ -464,11 +464,11 @@ namespace Microsoft.Dexterity.Applications
             }
             
             [OriginalNameAttribute("eDM_Approvals_Outstanding_HIST")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmApprovalsOutstandingHistTable EDmApprovalsOutstandingHist
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoApprovalsOutstandingHistTable EDmApprovalsOutstandingHist
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmApprovalsOutstandingHistTable._Instance;
+                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoApprovalsOutstandingHistTable._Instance;
                 }
             }
             
@@ -482,11 +482,11 @@ namespace Microsoft.Dexterity.Applications
             }
             
             [OriginalNameAttribute("eDM_Approvals_Outstanding_POP")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmApprovalsOutstandingPopTable EDmApprovalsOutstandingPop
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoApprovalsOutstandingPopTable EDmApprovalsOutstandingPop
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmApprovalsOutstandingPopTable._Instance;
+                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoApprovalsOutstandingPopTable._Instance;
                 }
             }
             
@@ -527,11 +527,11 @@ namespace Microsoft.Dexterity.Applications
             }
             
             [OriginalNameAttribute("eDM_Approvals_Store_Emails")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmApprovalsStoreEmailsTable EDmApprovalsStoreEmails
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoApprovalsStoreEmailsTable EDmApprovalsStoreEmails
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmApprovalsStoreEmailsTable._Instance;
+                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoApprovalsStoreEmailsTable._Instance;
                 }
             }
             
@@ -545,20 +545,20 @@ namespace Microsoft.Dexterity.Applications
             }
             
             [OriginalNameAttribute("eDM_Approvals_TEMP")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmApprovalsTempTable EDmApprovalsTemp
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoApprovalsTempTable EDmApprovalsTemp
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmApprovalsTempTable._Instance;
+                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoApprovalsTempTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("eDM_Approvers")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmApproversTable EDmApprovers
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoApproversTable EDmApprovers
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmApproversTable._Instance;
+                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoApproversTable._Instance;
                 }
             }
             
@@ -572,11 +572,11 @@ namespace Microsoft.Dexterity.Applications
             }
             
             [OriginalNameAttribute("eDM_Approvers_Email")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmApproversEmailTable EDmApproversEmail
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoApproversEmailTable EDmApproversEmail
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmApproversEmailTable._Instance;
+                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoApproversEmailTable._Instance;
                 }
             }
             
@@ -599,11 +599,11 @@ namespace Microsoft.Dexterity.Applications
             }
             
             [OriginalNameAttribute("eDM_Approvers_Explorer")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmApproversExplorerTable EDmApproversExplorer
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoApproversExplorerTable EDmApproversExplorer
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmApproversExplorerTable._Instance;
+                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoApproversExplorerTable._Instance;
                 }
             }
             
@@ -635,11 +635,11 @@ namespace Microsoft.Dexterity.Applications
             }
             
             [OriginalNameAttribute("eDM_Approvers_List")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmApproversListTable EDmApproversList
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoApproversListTable EDmApproversList
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmApproversListTable._Instance;
+                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoApproversListTable._Instance;
                 }
             }
             
@@ -662,11 +662,11 @@ namespace Microsoft.Dexterity.Applications
             }
             
             [OriginalNameAttribute("eDM_Approvers_Order")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmApproversOrderTable EDmApproversOrder
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoApproversOrderTable EDmApproversOrder
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmApproversOrderTable._Instance;
+                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoApproversOrderTable._Instance;
                 }
             }
             
@@ -689,11 +689,11 @@ namespace Microsoft.Dexterity.Applications
             }
             
             [OriginalNameAttribute("eDM_Combined_Approvals_Temp")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmCombinedApprovalsTempTable EDmCombinedApprovalsTemp
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoCombinedApprovalsTempTable EDmCombinedApprovalsTemp
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmCombinedApprovalsTempTable._Instance;
+                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoCombinedApprovalsTempTable._Instance;
                 }
             }
             
@@ -707,11 +707,11 @@ namespace Microsoft.Dexterity.Applications
             }
             
             [OriginalNameAttribute("eDM_Email_Send_Temp")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmEmailSendTempTable EDmEmailSendTemp
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoEmailSendTempTable EDmEmailSendTemp
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmEmailSendTempTable._Instance;
+                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoEmailSendTempTable._Instance;
                 }
             }
             

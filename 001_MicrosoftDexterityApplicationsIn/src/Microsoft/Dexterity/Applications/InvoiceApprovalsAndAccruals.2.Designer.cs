@@ -321,58 +321,58 @@ namespace Microsoft.Dexterity.Applications {
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDM_Update_Explorer")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.IrCreateEDmUpdateExplorerProcedure IrCreateEDmUpdateExplorer {
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmeZoUpdateExplorerProcedure IrCreateEDmUpdateExplorer {
                 get {
-                    return InvoiceApprovalsAndAccrualsDictionary.IrCreateEDmUpdateExplorerProcedure._Instance;
+                    return InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmeZoUpdateExplorerProcedure._Instance;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDM_Update_Note")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.IrCreateEDmUpdateNoteProcedure IrCreateEDmUpdateNote {
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmeZoUpdateNoteProcedure IrCreateEDmUpdateNote {
                 get {
-                    return InvoiceApprovalsAndAccrualsDictionary.IrCreateEDmUpdateNoteProcedure._Instance;
+                    return InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmeZoUpdateNoteProcedure._Instance;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDM_xp_smtp_sendmail")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.IrCreateEDmXpSmtpSendmailProcedure IrCreateEDmXpSmtpSendmail {
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmeZoXpSmtpSendmailProcedure IrCreateEDmXpSmtpSendmail {
                 get {
-                    return InvoiceApprovalsAndAccrualsDictionary.IrCreateEDmXpSmtpSendmailProcedure._Instance;
+                    return InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmeZoXpSmtpSendmailProcedure._Instance;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("REDT_IR_Create_edmChangePassword")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.RedtIrCreateEdmChangePasswordProcedure RedtIrCreateEdmChangePassword {
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.RedtIrCreateZalmezoChangePasswordProcedure RedtIrCreateEdmChangePassword {
                 get {
-                    return InvoiceApprovalsAndAccrualsDictionary.RedtIrCreateEdmChangePasswordProcedure._Instance;
+                    return InvoiceApprovalsAndAccrualsDictionary.RedtIrCreateZalmezoChangePasswordProcedure._Instance;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("REDT_IR_Create_edmEnterUserNamesDeleteButton")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.RedtIrCreateEdmEnterUserNamesDeleteButtonProcedure RedtIrCreateEdmEnterUserNamesDeleteButton {
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.RedtIrCreateZalmezoEnterUserNamesDeleteButtonProcedure RedtIrCreateEdmEnterUserNamesDeleteButton {
                 get {
-                    return InvoiceApprovalsAndAccrualsDictionary.RedtIrCreateEdmEnterUserNamesDeleteButtonProcedure._Instance;
+                    return InvoiceApprovalsAndAccrualsDictionary.RedtIrCreateZalmezoEnterUserNamesDeleteButtonProcedure._Instance;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("REDT_IR_Create_edmEnterUserNamesSaveRecord")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.RedtIrCreateEdmEnterUserNamesSaveRecordProcedure RedtIrCreateEdmEnterUserNamesSaveRecord {
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.RedtIrCreateZalmezoEnterUserNamesSaveRecordProcedure RedtIrCreateEdmEnterUserNamesSaveRecord {
                 get {
-                    return InvoiceApprovalsAndAccrualsDictionary.RedtIrCreateEdmEnterUserNamesSaveRecordProcedure._Instance;
+                    return InvoiceApprovalsAndAccrualsDictionary.RedtIrCreateZalmezoEnterUserNamesSaveRecordProcedure._Instance;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_edmUsrCmpnyAccssChckAccssCHG")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.IrCreateEdmUsrCmpnyAccssChckAccssChgProcedure IrCreateEdmUsrCmpnyAccssChckAccssChg {
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmezoUsrCmpnyAccssChckAccssChgProcedure IrCreateEdmUsrCmpnyAccssChckAccssChg {
                 get {
-                    return InvoiceApprovalsAndAccrualsDictionary.IrCreateEdmUsrCmpnyAccssChckAccssChgProcedure._Instance;
+                    return InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmezoUsrCmpnyAccssChckAccssChgProcedure._Instance;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_edmUsrCmpnyAccssUnchkAccssCHG")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.IrCreateEdmUsrCmpnyAccssUnchkAccssChgProcedure IrCreateEdmUsrCmpnyAccssUnchkAccssChg {
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmezoUsrCmpnyAccssUnchkAccssChgProcedure IrCreateEdmUsrCmpnyAccssUnchkAccssChg {
                 get {
-                    return InvoiceApprovalsAndAccrualsDictionary.IrCreateEdmUsrCmpnyAccssUnchkAccssChgProcedure._Instance;
+                    return InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmezoUsrCmpnyAccssUnchkAccssChgProcedure._Instance;
                 }
             }
             
@@ -384,9 +384,9 @@ namespace Microsoft.Dexterity.Applications {
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_eDM_Rules_Combined_Columns_Insert")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.IrEDmRulesCombinedColumnsInsertProcedure IrEDmRulesCombinedColumnsInsert {
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.IrZalmeZoRulesCombinedColumnsInsertProcedure IrEDmRulesCombinedColumnsInsert {
                 get {
-                    return InvoiceApprovalsAndAccrualsDictionary.IrEDmRulesCombinedColumnsInsertProcedure._Instance;
+                    return InvoiceApprovalsAndAccrualsDictionary.IrZalmeZoRulesCombinedColumnsInsertProcedure._Instance;
                 }
             }
             
@@ -433,9 +433,9 @@ namespace Microsoft.Dexterity.Applications {
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("InDex_Install_eDM_DDL")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.InDexInstallEDmDdlProcedure InDexInstallEDmDdl {
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.InDexInstallZalmeZoDdlProcedure InDexInstallEDmDdl {
                 get {
-                    return InvoiceApprovalsAndAccrualsDictionary.InDexInstallEDmDdlProcedure._Instance;
+                    return InvoiceApprovalsAndAccrualsDictionary.InDexInstallZalmeZoDdlProcedure._Instance;
                 }
             }
             

@@ -17,7 +17,7 @@ namespace Microsoft.Dexterity.Applications
             /// changing this string points the accessor at a different procedure.
             /// </summary>
             [OriginalName("eDM_Delete_Email")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmDeleteEmailProcedure EDmDeleteEmail
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoDeleteEmailProcedure EDmDeleteEmail
             {
                 // The getter does no work beyond returning the shared instance, so reading it
                 // repeatedly in a loop costs nothing extra. Caching it in a local variable gives
@@ -28,34 +28,34 @@ namespace Microsoft.Dexterity.Applications
                     // Every read of this property, from any InvoiceApprovalsAndAccrualsProcedures
                     // object, yields the same reference, so anything attached to it is seen by
                     // every other caller.
-                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmDeleteEmailProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoDeleteEmailProcedure._Instance;
                 }
             }
             
             [OriginalName("eDM_Delete_Explorer")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmDeleteExplorerProcedure EDmDeleteExplorer
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoDeleteExplorerProcedure EDmDeleteExplorer
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmDeleteExplorerProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoDeleteExplorerProcedure._Instance;
                 }
             }
             
             [OriginalName("eDM_Delete_Key_Table_Transaction")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmDeleteKeyTableTransactionProcedure EDmDeleteKeyTableTransaction
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoDeleteKeyTableTransactionProcedure EDmDeleteKeyTableTransaction
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmDeleteKeyTableTransactionProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoDeleteKeyTableTransactionProcedure._Instance;
                 }
             }
             
             [OriginalName("eDM_Delete_List")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmDeleteListProcedure EDmDeleteList
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoDeleteListProcedure EDmDeleteList
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmDeleteListProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoDeleteListProcedure._Instance;
                 }
             }
             
@@ -64,47 +64,47 @@ namespace Microsoft.Dexterity.Applications
             /// ordering that implies is enforced by the procedure itself, not by this accessor.
             /// </summary>
             [OriginalName("eDM_Delete_Outstanding_Before_Save")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmDeleteOutstandingBeforeSaveProcedure EDmDeleteOutstandingBeforeSave
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoDeleteOutstandingBeforeSaveProcedure EDmDeleteOutstandingBeforeSave
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmDeleteOutstandingBeforeSaveProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoDeleteOutstandingBeforeSaveProcedure._Instance;
                 }
             }
             
             [OriginalName("eDM_Delete_Rule")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmDeleteRuleProcedure EDmDeleteRule
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoDeleteRuleProcedure EDmDeleteRule
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmDeleteRuleProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoDeleteRuleProcedure._Instance;
                 }
             }
             
             [OriginalName("eDM_Delete_Transaction_from_Batch")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmDeleteTransactionFromBatchProcedure EDmDeleteTransactionFromBatch
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoDeleteTransactionFromBatchProcedure EDmDeleteTransactionFromBatch
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmDeleteTransactionFromBatchProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoDeleteTransactionFromBatchProcedure._Instance;
                 }
             }
             
             [OriginalName("eDM_Delete_User")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmDeleteUserProcedure EDmDeleteUser
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoDeleteUserProcedure EDmDeleteUser
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmDeleteUserProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoDeleteUserProcedure._Instance;
                 }
             }
             
             [OriginalName("eDM_Explorer_Get_Fields")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmExplorerGetFieldsProcedure EDmExplorerGetFields
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoExplorerGetFieldsProcedure EDmExplorerGetFields
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmExplorerGetFieldsProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoExplorerGetFieldsProcedure._Instance;
                 }
             }
             
@@ -115,20 +115,20 @@ namespace Microsoft.Dexterity.Applications
             /// find the dictionary name as written.
             /// </summary>
             [OriginalName("eDM_Find_HTTP")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmFindHttpProcedure EDmFindHttp
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoFindHttpProcedure EDmFindHttp
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmFindHttpProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoFindHttpProcedure._Instance;
                 }
             }
             
             [OriginalName("eDM_Mark_Accruals")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmMarkAccrualsProcedure EDmMarkAccruals
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoMarkAccrualsProcedure EDmMarkAccruals
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmMarkAccrualsProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoMarkAccrualsProcedure._Instance;
                 }
             }
             
@@ -237,20 +237,20 @@ namespace Microsoft.Dexterity.Applications
             }
             
             [OriginalName("eDM_Print_Barcode_Fill_Temp")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmPrintBarcodeFillTempProcedure EDmPrintBarcodeFillTemp
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoPrintBarcodeFillTempProcedure EDmPrintBarcodeFillTemp
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmPrintBarcodeFillTempProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoPrintBarcodeFillTempProcedure._Instance;
                 }
             }
             
             [OriginalName("eDM_Print_Barcode_Multi")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmPrintBarcodeMultiProcedure EDmPrintBarcodeMulti
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoPrintBarcodeMultiProcedure EDmPrintBarcodeMulti
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmPrintBarcodeMultiProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoPrintBarcodeMultiProcedure._Instance;
                 }
             }
             
@@ -259,20 +259,20 @@ namespace Microsoft.Dexterity.Applications
             /// each capitalised in the property name, giving IrCreateEDmAcctSegsRule.
             /// </summary>
             [OriginalName("IR_Create_eDM_acct_segs_rule")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.IrCreateEDmAcctSegsRuleProcedure IrCreateEDmAcctSegsRule
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmeZoAcctSegsRuleProcedure IrCreateEDmAcctSegsRule
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.IrCreateEDmAcctSegsRuleProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmeZoAcctSegsRuleProcedure._Instance;
                 }
             }
             
             [OriginalName("InDex_Install_eDM_Rules_Project")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.InDexInstallEDmRulesProjectProcedure InDexInstallEDmRulesProject
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.InDexInstallZalmeZoRulesProjectProcedure InDexInstallEDmRulesProject
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.InDexInstallEDmRulesProjectProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.InDexInstallZalmeZoRulesProjectProcedure._Instance;
                 }
             }
             
@@ -281,11 +281,11 @@ namespace Microsoft.Dexterity.Applications
             /// "eDM_Print_Barcode_POP" and is distinct from the general EDmPrintBarcode.
             /// </summary>
             [OriginalName("eDM_Print_Barcode_POP")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmPrintBarcodePopProcedure EDmPrintBarcodePop
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoPrintBarcodePopProcedure EDmPrintBarcodePop
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmPrintBarcodePopProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoPrintBarcodePopProcedure._Instance;
                 }
             }
             
@@ -294,20 +294,20 @@ namespace Microsoft.Dexterity.Applications
             /// procedure type from EDmPrintBarcodeMulti.
             /// </summary>
             [OriginalName("eDM_Print_Barcode_POP_Multi")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmPrintBarcodePopMultiProcedure EDmPrintBarcodePopMulti
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoPrintBarcodePopMultiProcedure EDmPrintBarcodePopMulti
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmPrintBarcodePopMultiProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoPrintBarcodePopMultiProcedure._Instance;
                 }
             }
             
             [OriginalName("eDM_Remove_History")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmRemoveHistoryProcedure EDmRemoveHistory
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoRemoveHistoryProcedure EDmRemoveHistory
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmRemoveHistoryProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoRemoveHistoryProcedure._Instance;
                 }
             }
             
@@ -316,29 +316,29 @@ namespace Microsoft.Dexterity.Applications
             /// Which one runs depends only on the property chosen.
             /// </summary>
             [OriginalName("eDM_Send_Email")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmSendEmailProcedure EDmSendEmail
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoSendEmailProcedure EDmSendEmail
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmSendEmailProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoSendEmailProcedure._Instance;
                 }
             }
             
             [OriginalName("eDM_Send_Email_Single")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmSendEmailSingleProcedure EDmSendEmailSingle
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoSendEmailSingleProcedure EDmSendEmailSingle
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmSendEmailSingleProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoSendEmailSingleProcedure._Instance;
                 }
             }
             
             [OriginalName("eDM_TP_PA_PO_Post_Window")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmTpPaPoPostWindowProcedure EDmTpPaPoPostWindow
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoTpPaPoPostWindowProcedure EDmTpPaPoPostWindow
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmTpPaPoPostWindowProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoTpPaPoPostWindowProcedure._Instance;
                 }
             }
             
@@ -347,56 +347,56 @@ namespace Microsoft.Dexterity.Applications
             /// attribute string must match the dictionary name character for character.
             /// </summary>
             [OriginalName("eDM_TP_PM_Verify_Transaction_Vendor_Information_POST")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmTpPmVerifyTransactionVendorInformationPostProcedure EDmTpPmVerifyTransactionVendorInformationPost
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoTpPmVerifyTransactionVendorInformationPostProcedure EDmTpPmVerifyTransactionVendorInformationPost
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmTpPmVerifyTransactionVendorInformationPostProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoTpPmVerifyTransactionVendorInformationPostProcedure._Instance;
                 }
             }
             
             [OriginalName("eDM_Transaction_Batch_Check")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmTransactionBatchCheckProcedure EDmTransactionBatchCheck
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoTransactionBatchCheckProcedure EDmTransactionBatchCheck
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmTransactionBatchCheckProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoTransactionBatchCheckProcedure._Instance;
                 }
             }
             
             [OriginalName("eDM_Transaction_Status")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmTransactionStatusProcedure EDmTransactionStatus
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoTransactionStatusProcedure EDmTransactionStatus
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmTransactionStatusProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoTransactionStatusProcedure._Instance;
                 }
             }
             
             [OriginalName("eDM_Update_Explorer")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmUpdateExplorerProcedure EDmUpdateExplorer
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoUpdateExplorerProcedure EDmUpdateExplorer
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmUpdateExplorerProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoUpdateExplorerProcedure._Instance;
                 }
             }
             
             [OriginalName("eDM_User_Amend_Security")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmUserAmendSecurityProcedure EDmUserAmendSecurity
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoUserAmendSecurityProcedure EDmUserAmendSecurity
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmUserAmendSecurityProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoUserAmendSecurityProcedure._Instance;
                 }
             }
             
             [OriginalName("eDM_User_Explorer_GoTo")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmUserExplorerGoToProcedure EDmUserExplorerGoTo
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoUserExplorerGoToProcedure EDmUserExplorerGoTo
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmUserExplorerGoToProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoUserExplorerGoToProcedure._Instance;
                 }
             }
 
@@ -405,29 +405,29 @@ namespace Microsoft.Dexterity.Applications
             /// than Email. That distinguishes these three accessors from the eDM_Send_Email ones.
             /// </summary>
             [OriginalName("eDM_eMail_Approvers_Batch")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmEMailApproversBatchProcedure EDmEMailApproversBatch
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoEMailApproversBatchProcedure EDmEMailApproversBatch
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmEMailApproversBatchProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoEMailApproversBatchProcedure._Instance;
                 }
             }
 
             [OriginalName("eDM_eMail_Approvers_Save")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmEMailApproversSaveProcedure EDmEMailApproversSave
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoEMailApproversSaveProcedure EDmEMailApproversSave
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmEMailApproversSaveProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoEMailApproversSaveProcedure._Instance;
                 }
             }
             
             [OriginalName("eDM_eMail_Approvers_Save_Line")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmEMailApproversSaveLineProcedure EDmEMailApproversSaveLine
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoEMailApproversSaveLineProcedure EDmEMailApproversSaveLine
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmEMailApproversSaveLineProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoEMailApproversSaveLineProcedure._Instance;
                 }
             }
             
@@ -437,11 +437,11 @@ namespace Microsoft.Dexterity.Applications
             /// dictionary.
             /// </summary>
             [OriginalName("eDM_xp_smtp_sendmail")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmXpSmtpSendmailProcedure EDmXpSmtpSendmail
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoXpSmtpSendmailProcedure EDmXpSmtpSendmail
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmXpSmtpSendmailProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoXpSmtpSendmailProcedure._Instance;
                 }
             }
             
@@ -451,29 +451,29 @@ namespace Microsoft.Dexterity.Applications
             /// EdmChangePassword, while the underscored names above start with EDm.
             /// </summary>
             [OriginalName("edmChangePassword")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EdmChangePasswordProcedure EdmChangePassword
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmezoChangePasswordProcedure EdmChangePassword
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EdmChangePasswordProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmezoChangePasswordProcedure._Instance;
                 }
             }
             
             [OriginalName("edmEnterUserNamesDeleteButton")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EdmEnterUserNamesDeleteButtonProcedure EdmEnterUserNamesDeleteButton
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmezoEnterUserNamesDeleteButtonProcedure EdmEnterUserNamesDeleteButton
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EdmEnterUserNamesDeleteButtonProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmezoEnterUserNamesDeleteButtonProcedure._Instance;
                 }
             }
             
             [OriginalName("edmEnterUserNamesSaveRecord")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EdmEnterUserNamesSaveRecordProcedure EdmEnterUserNamesSaveRecord
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmezoEnterUserNamesSaveRecordProcedure EdmEnterUserNamesSaveRecord
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EdmEnterUserNamesSaveRecordProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmezoEnterUserNamesSaveRecordProcedure._Instance;
                 }
             }
             
@@ -483,11 +483,11 @@ namespace Microsoft.Dexterity.Applications
             /// that suffix.
             /// </summary>
             [OriginalName("edmUsrCmpnyAccssChckAccssCHG")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EdmUsrCmpnyAccssChckAccssChgProcedure EdmUsrCmpnyAccssChckAccssChg
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmezoUsrCmpnyAccssChckAccssChgProcedure EdmUsrCmpnyAccssChckAccssChg
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EdmUsrCmpnyAccssChckAccssChgProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmezoUsrCmpnyAccssChckAccssChgProcedure._Instance;
                 }
             }
             
@@ -497,20 +497,20 @@ namespace Microsoft.Dexterity.Applications
             /// other procedure.
             /// </summary>
             [OriginalName("edmUsrCmpnyAccssUnchkAccssCHG")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EdmUsrCmpnyAccssUnchkAccssChgProcedure EdmUsrCmpnyAccssUnchkAccssChg
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmezoUsrCmpnyAccssUnchkAccssChgProcedure EdmUsrCmpnyAccssUnchkAccssChg
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EdmUsrCmpnyAccssUnchkAccssChgProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmezoUsrCmpnyAccssUnchkAccssChgProcedure._Instance;
                 }
             }
             
             [OriginalName("edm_test_find")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EdmTestFindProcedure EdmTestFind
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmezoTestFindProcedure EdmTestFind
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EdmTestFindProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmezoTestFindProcedure._Instance;
                 }
             }
             
@@ -519,11 +519,11 @@ namespace Microsoft.Dexterity.Applications
             /// procedure type, so they are not interchangeable.
             /// </summary>
             [OriginalName("edm_test_find2")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EdmTestFind2Procedure EdmTestFind2
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmezoTestFind2Procedure EdmTestFind2
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EdmTestFind2Procedure._Instance;
+                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmezoTestFind2Procedure._Instance;
                 }
             }
             
@@ -578,47 +578,47 @@ namespace Microsoft.Dexterity.Applications
             /// because each read only returns a shared instance.
             /// </summary>
             [OriginalName("eDM_Create_Security_Data")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmCreateSecurityDataProcedure EDmCreateSecurityData
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoCreateSecurityDataProcedure EDmCreateSecurityData
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmCreateSecurityDataProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoCreateSecurityDataProcedure._Instance;
                 }
             }
             
             [OriginalName("eDM_Add_Security_Tasks")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmAddSecurityTasksProcedure EDmAddSecurityTasks
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoAddSecurityTasksProcedure EDmAddSecurityTasks
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmAddSecurityTasksProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoAddSecurityTasksProcedure._Instance;
                 }
             }
             
             [OriginalName("eDM_Add_Security_Operation")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmAddSecurityOperationProcedure EDmAddSecurityOperation
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoAddSecurityOperationProcedure EDmAddSecurityOperation
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmAddSecurityOperationProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoAddSecurityOperationProcedure._Instance;
                 }
             }
             
             [OriginalName("eDM_Add_Security_Role")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmAddSecurityRoleProcedure EDmAddSecurityRole
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoAddSecurityRoleProcedure EDmAddSecurityRole
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmAddSecurityRoleProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoAddSecurityRoleProcedure._Instance;
                 }
             }
             
             [OriginalName("eDM_Add_Task_to_Role")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmAddTaskToRoleProcedure EDmAddTaskToRole
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoAddTaskToRoleProcedure EDmAddTaskToRole
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmAddTaskToRoleProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoAddTaskToRoleProcedure._Instance;
                 }
             }
             
@@ -640,11 +640,11 @@ namespace Microsoft.Dexterity.Applications
             /// property names unchanged. Keep them identical on both sides when editing either one.
             /// </summary>
             [OriginalName("OLD_IR_Create_eDMSelecteDM30044Names")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.OldIrCreateEDmSelecteDM30044NamesProcedure OldIrCreateEDmSelecteDM30044Names
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.OldIrCreateZalmeZoSelecteDM30044NamesProcedure OldIrCreateEDmSelecteDM30044Names
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.OldIrCreateEDmSelecteDM30044NamesProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.OldIrCreateZalmeZoSelecteDM30044NamesProcedure._Instance;
                 }
             }
             
@@ -654,20 +654,20 @@ namespace Microsoft.Dexterity.Applications
             /// lookup.
             /// </summary>
             [OriginalName("OLD_IR_Create_eDMMoveHisteDM00044Grp")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.OldIrCreateEDmMoveHisteDM00044GrpProcedure OldIrCreateEDmMoveHisteDM00044Grp
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.OldIrCreateZalmeZoMoveHisteDM00044GrpProcedure OldIrCreateEDmMoveHisteDM00044Grp
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.OldIrCreateEDmMoveHisteDM00044GrpProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.OldIrCreateZalmeZoMoveHisteDM00044GrpProcedure._Instance;
                 }
             }
             
             [OriginalName("eDM_Approval_Rules_Add")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmApprovalRulesAddProcedure EDmApprovalRulesAdd
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoApprovalRulesAddProcedure EDmApprovalRulesAdd
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmApprovalRulesAddProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoApprovalRulesAddProcedure._Instance;
                 }
             }
             
@@ -677,11 +677,11 @@ namespace Microsoft.Dexterity.Applications
             /// the binding.
             /// </summary>
             [OriginalName("OLD_IR_Create_eDMUpdateeDM00044Note")]
-            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.OldIrCreateEDmUpdateeDM00044NoteProcedure OldIrCreateEDmUpdateeDM00044Note
+            public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.OldIrCreateZalmeZoUpdateeDM00044NoteProcedure OldIrCreateEDmUpdateeDM00044Note
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.OldIrCreateEDmUpdateeDM00044NoteProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.OldIrCreateZalmeZoUpdateeDM00044NoteProcedure._Instance;
                 }
             }
             

@@ -275,38 +275,38 @@ namespace Microsoft.Dexterity.Applications
             /// its own handle.
             /// </summary>
             [OriginalNameAttribute("IR_Create_zalmeZo_User_AnalyticsOptions")]
-            public InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmeZoUserAnalyticsOptionsProcedure IrCreateZalmeZoUserAnalyticsOptions
+            public InvoiceApprovalsAndAccrualsDictionary.IrCreateEDmUserAnalyticsOptionsProcedure IrCreateZalmeZoUserAnalyticsOptions
             {
                 get
                 {
-                    return InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmeZoUserAnalyticsOptionsProcedure._Instance;
+                    return InvoiceApprovalsAndAccrualsDictionary.IrCreateEDmUserAnalyticsOptionsProcedure._Instance;
                 }
             }
             
             [OriginalNameAttribute("IR_Create_zalmeZo_AnalyticsTotals")]
-            public InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmeZoAnalyticsTotalsProcedure IrCreateZalmeZoAnalyticsTotals
+            public InvoiceApprovalsAndAccrualsDictionary.IrCreateEDmAnalyticsTotalsProcedure IrCreateZalmeZoAnalyticsTotals
             {
                 get
                 {
-                    return InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmeZoAnalyticsTotalsProcedure._Instance;
+                    return InvoiceApprovalsAndAccrualsDictionary.IrCreateEDmAnalyticsTotalsProcedure._Instance;
                 }
             }
             
             [OriginalNameAttribute("IR_Create_zalmeZo_User_GetAnalyticsOptions")]
-            public InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmeZoUserGetAnalyticsOptionsProcedure IrCreateZalmeZoUserGetAnalyticsOptions
+            public InvoiceApprovalsAndAccrualsDictionary.IrCreateEDmUserGetAnalyticsOptionsProcedure IrCreateZalmeZoUserGetAnalyticsOptions
             {
                 get
                 {
-                    return InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmeZoUserGetAnalyticsOptionsProcedure._Instance;
+                    return InvoiceApprovalsAndAccrualsDictionary.IrCreateEDmUserGetAnalyticsOptionsProcedure._Instance;
                 }
             }
             
             [OriginalNameAttribute("IR_Create_zalmeZo_User_SetAnalyticsOptions")]
-            public InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmeZoUserSetAnalyticsOptionsProcedure IrCreateZalmeZoUserSetAnalyticsOptions
+            public InvoiceApprovalsAndAccrualsDictionary.IrCreateEDmUserSetAnalyticsOptionsProcedure IrCreateZalmeZoUserSetAnalyticsOptions
             {
                 get
                 {
-                    return InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmeZoUserSetAnalyticsOptionsProcedure._Instance;
+                    return InvoiceApprovalsAndAccrualsDictionary.IrCreateEDmUserSetAnalyticsOptionsProcedure._Instance;
                 }
             }
             
@@ -316,47 +316,47 @@ namespace Microsoft.Dexterity.Applications
             /// reached through a non-history property.
             /// </summary>
             [OriginalNameAttribute("zalmeZo_Add_Explorer_Columns_Reqs_Hist")]
-            public InvoiceApprovalsAndAccrualsDictionary.ZalmeZoAddExplorerColumnsReqsHistProcedure ZalmeZoAddExplorerColumnsReqsHist
+            public InvoiceApprovalsAndAccrualsDictionary.EDmAddExplorerColumnsReqsHistProcedure ZalmeZoAddExplorerColumnsReqsHist
             {
                 get
                 {
-                    return InvoiceApprovalsAndAccrualsDictionary.ZalmeZoAddExplorerColumnsReqsHistProcedure._Instance;
+                    return InvoiceApprovalsAndAccrualsDictionary.EDmAddExplorerColumnsReqsHistProcedure._Instance;
                 }
             }
             
             [OriginalNameAttribute("zalmeZo_Add_User_Columns_Reqs_Hist")]
-            public InvoiceApprovalsAndAccrualsDictionary.ZalmeZoAddUserColumnsReqsHistProcedure ZalmeZoAddUserColumnsReqsHist
+            public InvoiceApprovalsAndAccrualsDictionary.EDmAddUserColumnsReqsHistProcedure ZalmeZoAddUserColumnsReqsHist
             {
                 get
                 {
-                    return InvoiceApprovalsAndAccrualsDictionary.ZalmeZoAddUserColumnsReqsHistProcedure._Instance;
+                    return InvoiceApprovalsAndAccrualsDictionary.EDmAddUserColumnsReqsHistProcedure._Instance;
                 }
             }
             
             [OriginalNameAttribute("zalmeZo_Add_Explorer_Columns_Req_Lines_Hist")]
-            public InvoiceApprovalsAndAccrualsDictionary.ZalmeZoAddExplorerColumnsReqLinesHistProcedure ZalmeZoAddExplorerColumnsReqLinesHist
+            public InvoiceApprovalsAndAccrualsDictionary.EDmAddExplorerColumnsReqLinesHistProcedure ZalmeZoAddExplorerColumnsReqLinesHist
             {
                 get
                 {
-                    return InvoiceApprovalsAndAccrualsDictionary.ZalmeZoAddExplorerColumnsReqLinesHistProcedure._Instance;
+                    return InvoiceApprovalsAndAccrualsDictionary.EDmAddExplorerColumnsReqLinesHistProcedure._Instance;
                 }
             }
             
             [OriginalNameAttribute("zalmeZo_Add_User_Columns_Req_Lines_Hist")]
-            public InvoiceApprovalsAndAccrualsDictionary.ZalmeZoAddUserColumnsReqLinesHistProcedure ZalmeZoAddUserColumnsReqLinesHist
+            public InvoiceApprovalsAndAccrualsDictionary.EDmAddUserColumnsReqLinesHistProcedure ZalmeZoAddUserColumnsReqLinesHist
             {
                 get
                 {
-                    return InvoiceApprovalsAndAccrualsDictionary.ZalmeZoAddUserColumnsReqLinesHistProcedure._Instance;
+                    return InvoiceApprovalsAndAccrualsDictionary.EDmAddUserColumnsReqLinesHistProcedure._Instance;
                 }
             }
             
             [OriginalNameAttribute("zalmeZo_Add_Explorer_Records_To_String_Reqs_Hist")]
-            public InvoiceApprovalsAndAccrualsDictionary.ZalmeZoAddExplorerRecordsToStringReqsHistProcedure ZalmeZoAddExplorerRecordsToStringReqsHist
+            public InvoiceApprovalsAndAccrualsDictionary.EDmAddExplorerRecordsToStringReqsHistProcedure ZalmeZoAddExplorerRecordsToStringReqsHist
             {
                 get
                 {
-                    return InvoiceApprovalsAndAccrualsDictionary.ZalmeZoAddExplorerRecordsToStringReqsHistProcedure._Instance;
+                    return InvoiceApprovalsAndAccrualsDictionary.EDmAddExplorerRecordsToStringReqsHistProcedure._Instance;
                 }
             }
             
@@ -401,11 +401,11 @@ namespace Microsoft.Dexterity.Applications
             }
             
             [OriginalNameAttribute("IR_Create_zalmeZo_zalmeZo30400_DELETE")]
-            public InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmeZoZALMEZO30400DeleteProcedure IrCreateZalmeZoZALMEZO30400Delete
+            public InvoiceApprovalsAndAccrualsDictionary.IrCreateEDmEDM30400DeleteProcedure IrCreateZalmeZoZALMEZO30400Delete
             {
                 get
                 {
-                    return InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmeZoZALMEZO30400DeleteProcedure._Instance;
+                    return InvoiceApprovalsAndAccrualsDictionary.IrCreateEDmEDM30400DeleteProcedure._Instance;
                 }
             }
             
@@ -414,29 +414,29 @@ namespace Microsoft.Dexterity.Applications
             /// names 30401. Each property keeps the name from its own attribute.
             /// </summary>
             [OriginalNameAttribute("IR_Create_zalmeZo_zalmeZo30402_INSERT")]
-            public InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmeZoZALMEZO30402InsertProcedure IrCreateZalmeZoZALMEZO30402Insert
+            public InvoiceApprovalsAndAccrualsDictionary.IrCreateEDmEDM30402InsertProcedure IrCreateZalmeZoZALMEZO30402Insert
             {
                 get
                 {
-                    return InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmeZoZALMEZO30402InsertProcedure._Instance;
+                    return InvoiceApprovalsAndAccrualsDictionary.IrCreateEDmEDM30402InsertProcedure._Instance;
                 }
             }
             
             [OriginalNameAttribute("IR_Create_zalmeZo_zalmeZo30401_DELETE")]
-            public InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmeZoZALMEZO30401DeleteProcedure IrCreateZalmeZoZALMEZO30401Delete
+            public InvoiceApprovalsAndAccrualsDictionary.IrCreateEDmEDM30401DeleteProcedure IrCreateZalmeZoZALMEZO30401Delete
             {
                 get
                 {
-                    return InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmeZoZALMEZO30401DeleteProcedure._Instance;
+                    return InvoiceApprovalsAndAccrualsDictionary.IrCreateEDmEDM30401DeleteProcedure._Instance;
                 }
             }
             
             [OriginalNameAttribute("IR_Create_zalmeZo_Combined_Approvals_Restore")]
-            public InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmeZoCombinedApprovalsRestoreProcedure IrCreateZalmeZoCombinedApprovalsRestore
+            public InvoiceApprovalsAndAccrualsDictionary.IrCreateEDmCombinedApprovalsRestoreProcedure IrCreateZalmeZoCombinedApprovalsRestore
             {
                 get
                 {
-                    return InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmeZoCombinedApprovalsRestoreProcedure._Instance;
+                    return InvoiceApprovalsAndAccrualsDictionary.IrCreateEDmCombinedApprovalsRestoreProcedure._Instance;
                 }
             }
             
@@ -445,29 +445,29 @@ namespace Microsoft.Dexterity.Applications
             /// DELETE.
             /// </summary>
             [OriginalNameAttribute("IR_Create_zalmeZo_RequisitionsPOPLink_INSERT")]
-            public InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmeZoRequisitionsPopLinkInsertProcedure IrCreateZalmeZoRequisitionsPopLinkInsert
+            public InvoiceApprovalsAndAccrualsDictionary.IrCreateEDmRequisitionsPopLinkInsertProcedure IrCreateZalmeZoRequisitionsPopLinkInsert
             {
                 get
                 {
-                    return InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmeZoRequisitionsPopLinkInsertProcedure._Instance;
+                    return InvoiceApprovalsAndAccrualsDictionary.IrCreateEDmRequisitionsPopLinkInsertProcedure._Instance;
                 }
             }
             
             [OriginalNameAttribute("IR_Create_zalmeZo_RequisitionsPOPLink_DELETE")]
-            public InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmeZoRequisitionsPopLinkDeleteProcedure IrCreateZalmeZoRequisitionsPopLinkDelete
+            public InvoiceApprovalsAndAccrualsDictionary.IrCreateEDmRequisitionsPopLinkDeleteProcedure IrCreateZalmeZoRequisitionsPopLinkDelete
             {
                 get
                 {
-                    return InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmeZoRequisitionsPopLinkDeleteProcedure._Instance;
+                    return InvoiceApprovalsAndAccrualsDictionary.IrCreateEDmRequisitionsPopLinkDeleteProcedure._Instance;
                 }
             }
             
             [OriginalNameAttribute("IR_Create_zalmeZo_sp_GetListType")]
-            public InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmeZoSpGetListTypeProcedure IrCreateZalmeZoSpGetListType
+            public InvoiceApprovalsAndAccrualsDictionary.IrCreateEDmSpGetListTypeProcedure IrCreateZalmeZoSpGetListType
             {
                 get
                 {
-                    return InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmeZoSpGetListTypeProcedure._Instance;
+                    return InvoiceApprovalsAndAccrualsDictionary.IrCreateEDmSpGetListTypeProcedure._Instance;
                 }
             }
             
@@ -476,38 +476,38 @@ namespace Microsoft.Dexterity.Applications
             /// "Ii", following the casing rule used for every other name here.
             /// </summary>
             [OriginalNameAttribute("IR_Create_zalmeZo_sp_SubmitApprovalsSelection_II")]
-            public InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmeZoSpSubmitApprovalsSelectionIiProcedure IrCreateZalmeZoSpSubmitApprovalsSelectionIi
+            public InvoiceApprovalsAndAccrualsDictionary.IrCreateEDmSpSubmitApprovalsSelectionIiProcedure IrCreateZalmeZoSpSubmitApprovalsSelectionIi
             {
                 get
                 {
-                    return InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmeZoSpSubmitApprovalsSelectionIiProcedure._Instance;
+                    return InvoiceApprovalsAndAccrualsDictionary.IrCreateEDmSpSubmitApprovalsSelectionIiProcedure._Instance;
                 }
             }
             
             [OriginalNameAttribute("IR_Create_zalmeZo_sp_ChangeToLastStatus")]
-            public InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmeZoSpChangeToLastStatusProcedure IrCreateZalmeZoSpChangeToLastStatus
+            public InvoiceApprovalsAndAccrualsDictionary.IrCreateEDmSpChangeToLastStatusProcedure IrCreateZalmeZoSpChangeToLastStatus
             {
                 get
                 {
-                    return InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmeZoSpChangeToLastStatusProcedure._Instance;
+                    return InvoiceApprovalsAndAccrualsDictionary.IrCreateEDmSpChangeToLastStatusProcedure._Instance;
                 }
             }
             
             [OriginalNameAttribute("IR_Create_zalmeZo_RequisitionsApprovalsDetails_TEMP_INSERT")]
-            public InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmeZoRequisitionsApprovalsDetailsTempInsertProcedure IrCreateZalmeZoRequisitionsApprovalsDetailsTempInsert
+            public InvoiceApprovalsAndAccrualsDictionary.IrCreateEDmRequisitionsApprovalsDetailsTempInsertProcedure IrCreateZalmeZoRequisitionsApprovalsDetailsTempInsert
             {
                 get
                 {
-                    return InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmeZoRequisitionsApprovalsDetailsTempInsertProcedure._Instance;
+                    return InvoiceApprovalsAndAccrualsDictionary.IrCreateEDmRequisitionsApprovalsDetailsTempInsertProcedure._Instance;
                 }
             }
             
             [OriginalNameAttribute("IR_Create_zalmeZo_RequisitionsApprovalsDetails_TEMP_DELETE")]
-            public InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmeZoRequisitionsApprovalsDetailsTempDeleteProcedure IrCreateZalmeZoRequisitionsApprovalsDetailsTempDelete
+            public InvoiceApprovalsAndAccrualsDictionary.IrCreateEDmRequisitionsApprovalsDetailsTempDeleteProcedure IrCreateZalmeZoRequisitionsApprovalsDetailsTempDelete
             {
                 get
                 {
-                    return InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmeZoRequisitionsApprovalsDetailsTempDeleteProcedure._Instance;
+                    return InvoiceApprovalsAndAccrualsDictionary.IrCreateEDmRequisitionsApprovalsDetailsTempDeleteProcedure._Instance;
                 }
             }
             

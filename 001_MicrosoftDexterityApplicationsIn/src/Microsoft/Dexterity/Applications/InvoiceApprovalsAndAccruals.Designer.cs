@@ -553,7 +553,7 @@ namespace Microsoft.Dexterity.Applications
         /// <summary>
         /// Read-only accessors for the dictionary's global fields.
         /// </summary>
-        public class InvoiceApprovalsAndAccrualsGlobals
+        public class InvoiceApprovalsAndAccrualsGlobals : Proxy
         {
             protected internal InvoiceApprovalsAndAccrualsGlobals()
             {

@@ -53,23 +53,23 @@ namespace Microsoft.Dexterity.Applications {
          public InvoiceApprovalsAndAccrualsDictionary.OldIrCreateZalmeZoInserteDM00044Procedure OldIrCreateZalmeZoInserteDM00044 => InvoiceApprovalsAndAccrualsDictionary.OldIrCreateZalmeZoInserteDM00044Procedure._Instance;
 
          [Bridge.OriginalName("OLD_IR_Create_zalmeZoClearStatuseDM00044")]
-         public InvoiceApprovalsAndAccrualsDictionary.OldIrCreateZalmeZoClearStatuseDM00044Procedure OldIrCreateZalmeZoClearStatuseDM00044 => InvoiceApprovalsAndAccrualsDictionary.OldIrCreateZalmeZoClearStatuseDM00044Procedure._Instance;
+         public InvoiceApprovalsAndAccrualsDictionary.OldIrCreateEDmClearStatuseDM00044Procedure OldIrCreateZalmeZoClearStatuseDM00044 => InvoiceApprovalsAndAccrualsDictionary.OldIrCreateEDmClearStatuseDM00044Procedure._Instance;
 
          [Bridge.OriginalName("IR_Create_zalmeZo_Update_ApprovalsCheckReqs")]
-         public InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmeZoUpdateApprovalsCheckReqsProcedure IrCreateZalmeZoUpdateApprovalsCheckReqs => InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmeZoUpdateApprovalsCheckReqsProcedure._Instance;
+         public InvoiceApprovalsAndAccrualsDictionary.IrCreateEDmUpdateApprovalsCheckReqsProcedure IrCreateZalmeZoUpdateApprovalsCheckReqs => InvoiceApprovalsAndAccrualsDictionary.IrCreateEDmUpdateApprovalsCheckReqsProcedure._Instance;
 
          [Bridge.OriginalName("OLD_IR_Create_zalmeZoUpdateeDM00044")]
-         public InvoiceApprovalsAndAccrualsDictionary.OldIrCreateZalmeZoUpdateeDM00044Procedure OldIrCreateZalmeZoUpdateeDM00044 => InvoiceApprovalsAndAccrualsDictionary.OldIrCreateZalmeZoUpdateeDM00044Procedure._Instance;
+         public InvoiceApprovalsAndAccrualsDictionary.OldIrCreateEDmUpdateeDM00044Procedure OldIrCreateZalmeZoUpdateeDM00044 => InvoiceApprovalsAndAccrualsDictionary.OldIrCreateEDmUpdateeDM00044Procedure._Instance;
 
          [Bridge.OriginalName("OLD_IR_Create_zalmeZoDeleteeDM00044")]
-         public InvoiceApprovalsAndAccrualsDictionary.OldIrCreateZalmeZoDeleteeDM00044Procedure OldIrCreateZalmeZoDeleteeDM00044 => InvoiceApprovalsAndAccrualsDictionary.OldIrCreateZalmeZoDeleteeDM00044Procedure._Instance;
+         public InvoiceApprovalsAndAccrualsDictionary.OldIrCreateEDmDeleteeDM00044Procedure OldIrCreateZalmeZoDeleteeDM00044 => InvoiceApprovalsAndAccrualsDictionary.OldIrCreateEDmDeleteeDM00044Procedure._Instance;
 
          /// <summary>
          /// This binds to the "OLD_" named status change procedure. The procedure without the
          /// prefix is a separate entry, exposed as ZalmeZoChangeStatusReqs.
          /// </summary>
          [Bridge.OriginalName("OLD_IR_Create_zalmeZo_Change_Status_Reqs")]
-         public InvoiceApprovalsAndAccrualsDictionary.OldIrCreateZalmeZoChangeStatusReqsProcedure OldIrCreateZalmeZoChangeStatusReqs => InvoiceApprovalsAndAccrualsDictionary.OldIrCreateZalmeZoChangeStatusReqsProcedure._Instance;
+         public InvoiceApprovalsAndAccrualsDictionary.OldIrCreateEDmChangeStatusReqsProcedure OldIrCreateZalmeZoChangeStatusReqs => InvoiceApprovalsAndAccrualsDictionary.OldIrCreateEDmChangeStatusReqsProcedure._Instance;
 
          /// <summary>
          /// The dictionary holds both an "IR_Create_" form and a plain form of the mail send
@@ -77,67 +77,67 @@ namespace Microsoft.Dexterity.Applications {
          /// property can stand in for the other.
          /// </summary>
          [Bridge.OriginalName("IR_Create_zalmeZo_DBMail_Send")]
-         public InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmeZoDbMailSendProcedure IrCreateZalmeZoDbMailSend => InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmeZoDbMailSendProcedure._Instance;
+         public InvoiceApprovalsAndAccrualsDictionary.IrCreateEDmDbMailSendProcedure IrCreateZalmeZoDbMailSend => InvoiceApprovalsAndAccrualsDictionary.IrCreateEDmDbMailSendProcedure._Instance;
 
          /// <summary>
          /// This is the plain counterpart of IrCreateZalmeZoDbMailSend. It binds to "zalmeZo_DBMail_Send"
          /// only.
          /// </summary>
          [Bridge.OriginalName("zalmeZo_DBMail_Send")]
-         public InvoiceApprovalsAndAccrualsDictionary.ZalmeZoDbMailSendProcedure ZalmeZoDbMailSend => InvoiceApprovalsAndAccrualsDictionary.ZalmeZoDbMailSendProcedure._Instance;
+         public InvoiceApprovalsAndAccrualsDictionary.EDmDbMailSendProcedure ZalmeZoDbMailSend => InvoiceApprovalsAndAccrualsDictionary.EDmDbMailSendProcedure._Instance;
 
          [Bridge.OriginalName("IR_Create_zalmeZo_Approval_Rules_Add")]
-         public InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmeZoApprovalRulesAddProcedure IrCreateZalmeZoApprovalRulesAdd => InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmeZoApprovalRulesAddProcedure._Instance;
+         public InvoiceApprovalsAndAccrualsDictionary.IrCreateEDmApprovalRulesAddProcedure IrCreateZalmeZoApprovalRulesAdd => InvoiceApprovalsAndAccrualsDictionary.IrCreateEDmApprovalRulesAddProcedure._Instance;
 
          [Bridge.OriginalName("OLD_IR_Create_zalmeZoReadytoSubmiteDM00044")]
-         public InvoiceApprovalsAndAccrualsDictionary.OldIrCreateZalmeZoReadytoSubmiteDM00044Procedure OldIrCreateZalmeZoReadytoSubmiteDM00044 => InvoiceApprovalsAndAccrualsDictionary.OldIrCreateZalmeZoReadytoSubmiteDM00044Procedure._Instance;
+         public InvoiceApprovalsAndAccrualsDictionary.OldIrCreateEDmReadytoSubmiteDM00044Procedure OldIrCreateZalmeZoReadytoSubmiteDM00044 => InvoiceApprovalsAndAccrualsDictionary.OldIrCreateEDmReadytoSubmiteDM00044Procedure._Instance;
 
          [Bridge.OriginalName("OLD_IR_Create_zalmeZoUpdateApprovalCheckeDM00044")]
-         public InvoiceApprovalsAndAccrualsDictionary.OldIrCreateZalmeZoUpdateApprovalCheckeDM00044Procedure OldIrCreateZalmeZoUpdateApprovalCheckeDM00044 => InvoiceApprovalsAndAccrualsDictionary.OldIrCreateZalmeZoUpdateApprovalCheckeDM00044Procedure._Instance;
+         public InvoiceApprovalsAndAccrualsDictionary.OldIrCreateEDmUpdateApprovalCheckeDM00044Procedure OldIrCreateZalmeZoUpdateApprovalCheckeDM00044 => InvoiceApprovalsAndAccrualsDictionary.OldIrCreateEDmUpdateApprovalCheckeDM00044Procedure._Instance;
 
          [Bridge.OriginalName("IR_Create_zalmeZo_Approval_Rules_Add_POP")]
-         public InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmeZoApprovalRulesAddPopProcedure IrCreateZalmeZoApprovalRulesAddPop => InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmeZoApprovalRulesAddPopProcedure._Instance;
+         public InvoiceApprovalsAndAccrualsDictionary.IrCreateEDmApprovalRulesAddPopProcedure IrCreateZalmeZoApprovalRulesAddPop => InvoiceApprovalsAndAccrualsDictionary.IrCreateEDmApprovalRulesAddPopProcedure._Instance;
 
          [Bridge.OriginalName("IR_Create_zalmeZo_Approval_Rules_Add_Reqs")]
-         public InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmeZoApprovalRulesAddReqsProcedure IrCreateZalmeZoApprovalRulesAddReqs => InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmeZoApprovalRulesAddReqsProcedure._Instance;
+         public InvoiceApprovalsAndAccrualsDictionary.IrCreateEDmApprovalRulesAddReqsProcedure IrCreateZalmeZoApprovalRulesAddReqs => InvoiceApprovalsAndAccrualsDictionary.IrCreateEDmApprovalRulesAddReqsProcedure._Instance;
 
          [Bridge.OriginalName("OLD_IR_Create_zalmeZoUpdateeDM00044Grp")]
-         public InvoiceApprovalsAndAccrualsDictionary.OldIrCreateZalmeZoUpdateeDM00044GrpProcedure OldIrCreateZalmeZoUpdateeDM00044Grp => InvoiceApprovalsAndAccrualsDictionary.OldIrCreateZalmeZoUpdateeDM00044GrpProcedure._Instance;
+         public InvoiceApprovalsAndAccrualsDictionary.OldIrCreateEDmUpdateeDM00044GrpProcedure OldIrCreateZalmeZoUpdateeDM00044Grp => InvoiceApprovalsAndAccrualsDictionary.OldIrCreateEDmUpdateeDM00044GrpProcedure._Instance;
 
          [Bridge.OriginalName("OLD_IR_Create_zalmeZoRejecteDM00044")]
-         public InvoiceApprovalsAndAccrualsDictionary.OldIrCreateZalmeZoRejecteDM00044Procedure OldIrCreateZalmeZoRejecteDM00044 => InvoiceApprovalsAndAccrualsDictionary.OldIrCreateZalmeZoRejecteDM00044Procedure._Instance;
+         public InvoiceApprovalsAndAccrualsDictionary.OldIrCreateEDmRejecteDM00044Procedure OldIrCreateZalmeZoRejecteDM00044 => InvoiceApprovalsAndAccrualsDictionary.OldIrCreateEDmRejecteDM00044Procedure._Instance;
 
          [Bridge.OriginalName("OLD_IR_Create_zalmeZoMoveHisteDM00044")]
-         public InvoiceApprovalsAndAccrualsDictionary.OldIrCreateZalmeZoMoveHisteDM00044Procedure OldIrCreateZalmeZoMoveHisteDM00044 => InvoiceApprovalsAndAccrualsDictionary.OldIrCreateZalmeZoMoveHisteDM00044Procedure._Instance;
+         public InvoiceApprovalsAndAccrualsDictionary.OldIrCreateEDmMoveHisteDM00044Procedure OldIrCreateZalmeZoMoveHisteDM00044 => InvoiceApprovalsAndAccrualsDictionary.OldIrCreateEDmMoveHisteDM00044Procedure._Instance;
 
          [Bridge.OriginalName("OLD_IR_Create_zalmeZoSelecteDM30044")]
-         public InvoiceApprovalsAndAccrualsDictionary.OldIrCreateZalmeZoSelecteDM30044Procedure OldIrCreateZalmeZoSelecteDM30044 => InvoiceApprovalsAndAccrualsDictionary.OldIrCreateZalmeZoSelecteDM30044Procedure._Instance;
+         public InvoiceApprovalsAndAccrualsDictionary.OldIrCreateEDmSelecteDM30044Procedure OldIrCreateZalmeZoSelecteDM30044 => InvoiceApprovalsAndAccrualsDictionary.OldIrCreateEDmSelecteDM30044Procedure._Instance;
 
          /// <summary>
          /// Install procedures carry the "InDex_" prefix in the dictionary. The C# name keeps it as
          /// "InDex" unchanged, and the attribute must match the dictionary spelling exactly.
          /// </summary>
          [Bridge.OriginalName("InDex_Install_zalmeZo_Rules_Reqs")]
-         public InvoiceApprovalsAndAccrualsDictionary.InDexInstallZalmeZoRulesReqsProcedure InDexInstallZalmeZoRulesReqs => InvoiceApprovalsAndAccrualsDictionary.InDexInstallZalmeZoRulesReqsProcedure._Instance;
+         public InvoiceApprovalsAndAccrualsDictionary.InDexInstallEDmRulesReqsProcedure InDexInstallZalmeZoRulesReqs => InvoiceApprovalsAndAccrualsDictionary.InDexInstallEDmRulesReqsProcedure._Instance;
 
          [Bridge.OriginalName("IR_Create_zalmeZo_Approval_Rules_Add_SmartList")]
-         public InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmeZoApprovalRulesAddSmartListProcedure IrCreateZalmeZoApprovalRulesAddSmartList => InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmeZoApprovalRulesAddSmartListProcedure._Instance;
+         public InvoiceApprovalsAndAccrualsDictionary.IrCreateEDmApprovalRulesAddSmartListProcedure IrCreateZalmeZoApprovalRulesAddSmartList => InvoiceApprovalsAndAccrualsDictionary.IrCreateEDmApprovalRulesAddSmartListProcedure._Instance;
 
          [Bridge.OriginalName("OLD_IR_Create_zalmeZoRejectDetailseDM00044")]
-         public InvoiceApprovalsAndAccrualsDictionary.OldIrCreateZalmeZoRejectDetailseDM00044Procedure OldIrCreateZalmeZoRejectDetailseDM00044 => InvoiceApprovalsAndAccrualsDictionary.OldIrCreateZalmeZoRejectDetailseDM00044Procedure._Instance;
+         public InvoiceApprovalsAndAccrualsDictionary.OldIrCreateEDmRejectDetailseDM00044Procedure OldIrCreateZalmeZoRejectDetailseDM00044 => InvoiceApprovalsAndAccrualsDictionary.OldIrCreateEDmRejectDetailseDM00044Procedure._Instance;
 
          /// <summary>
          /// The attribute spells "Creaete", and the C# name copies that spelling. Correcting either
          /// one alone breaks the match with the dictionary name or with existing callers.
          /// </summary>
          [Bridge.OriginalName("IR_Creaete_zalmeZo_UPR00100_vw")]
-         public InvoiceApprovalsAndAccrualsDictionary.IrCreaeteZalmeZoUpR00100VwProcedure IrCreaeteZalmeZoUpR00100Vw => InvoiceApprovalsAndAccrualsDictionary.IrCreaeteZalmeZoUpR00100VwProcedure._Instance;
+         public InvoiceApprovalsAndAccrualsDictionary.IrCreaeteEDmUpR00100VwProcedure IrCreaeteZalmeZoUpR00100Vw => InvoiceApprovalsAndAccrualsDictionary.IrCreaeteEDmUpR00100VwProcedure._Instance;
 
          [Bridge.OriginalName("zalmeZo_Open_Reqs_Option")]
-         public InvoiceApprovalsAndAccrualsDictionary.ZalmeZoOpenReqsOptionProcedure ZalmeZoOpenReqsOption => InvoiceApprovalsAndAccrualsDictionary.ZalmeZoOpenReqsOptionProcedure._Instance;
+         public InvoiceApprovalsAndAccrualsDictionary.EDmOpenReqsOptionProcedure ZalmeZoOpenReqsOption => InvoiceApprovalsAndAccrualsDictionary.EDmOpenReqsOptionProcedure._Instance;
 
          [Bridge.OriginalName("IR_Create_zalmeZo_Combined_Batches_Select")]
-         public InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmeZoCombinedBatchesSelectProcedure IrCreateZalmeZoCombinedBatchesSelect => InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmeZoCombinedBatchesSelectProcedure._Instance;
+         public InvoiceApprovalsAndAccrualsDictionary.IrCreateEDmCombinedBatchesSelectProcedure IrCreateZalmeZoCombinedBatchesSelect => InvoiceApprovalsAndAccrualsDictionary.IrCreateEDmCombinedBatchesSelectProcedure._Instance;
 
          [Bridge.OriginalName("IR_Create_zalmeZo_CompanyName")]
          public InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmeZoCompanyNameProcedure IrCreateZalmeZoCompanyName => InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmeZoCompanyNameProcedure._Instance;
@@ -216,40 +216,40 @@ namespace Microsoft.Dexterity.Applications {
          public InvoiceApprovalsAndAccrualsDictionary.IrCreateEDMglintacctCreateTableProcedure IrCreateEDMglintacctCreateTable => InvoiceApprovalsAndAccrualsDictionary.IrCreateEDMglintacctCreateTableProcedure._Instance;
 
          [Bridge.OriginalName("OLD_IR_Create_zalmeZoDeleteeDM00044Grp")]
-         public InvoiceApprovalsAndAccrualsDictionary.OldIrCreateZalmeZoDeleteeDM00044GrpProcedure OldIrCreateZalmeZoDeleteeDM00044Grp => InvoiceApprovalsAndAccrualsDictionary.OldIrCreateZalmeZoDeleteeDM00044GrpProcedure._Instance;
+         public InvoiceApprovalsAndAccrualsDictionary.OldIrCreateEDmDeleteeDM00044GrpProcedure OldIrCreateZalmeZoDeleteeDM00044Grp => InvoiceApprovalsAndAccrualsDictionary.OldIrCreateEDmDeleteeDM00044GrpProcedure._Instance;
 
          [Bridge.OriginalName("IR_Create_zalmeZo_Add_Approved")]
-         public InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmeZoAddApprovedProcedure IrCreateZalmeZoAddApproved => InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmeZoAddApprovedProcedure._Instance;
+         public InvoiceApprovalsAndAccrualsDictionary.IrCreateEDmAddApprovedProcedure IrCreateZalmeZoAddApproved => InvoiceApprovalsAndAccrualsDictionary.IrCreateEDmAddApprovedProcedure._Instance;
 
          /// <summary>
          /// This property has a prefixed sibling, OldIrCreateZalmeZoChangeStatusReqs. Choosing between
          /// the two is decided by the attribute string, not by the type.
          /// </summary>
          [Bridge.OriginalName("zalmeZo_Change_Status_Reqs")]
-         public InvoiceApprovalsAndAccrualsDictionary.ZalmeZoChangeStatusReqsProcedure ZalmeZoChangeStatusReqs => InvoiceApprovalsAndAccrualsDictionary.ZalmeZoChangeStatusReqsProcedure._Instance;
+         public InvoiceApprovalsAndAccrualsDictionary.EDmChangeStatusReqsProcedure ZalmeZoChangeStatusReqs => InvoiceApprovalsAndAccrualsDictionary.EDmChangeStatusReqsProcedure._Instance;
 
          /// <summary>
          /// "CDOSYS" and "TimedMail" are carried over verbatim from the dictionary name. The C#
          /// form only changes their case.
          /// </summary>
          [Bridge.OriginalName("IR_Create_zalmeZo_CDOSYS_TimedMail_Reminders")]
-         public InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmeZoCdosysTimedMailRemindersProcedure IrCreateZalmeZoCdosysTimedMailReminders => InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmeZoCdosysTimedMailRemindersProcedure._Instance;
+         public InvoiceApprovalsAndAccrualsDictionary.IrCreateEDmCdosysTimedMailRemindersProcedure IrCreateZalmeZoCdosysTimedMailReminders => InvoiceApprovalsAndAccrualsDictionary.IrCreateEDmCdosysTimedMailRemindersProcedure._Instance;
 
          [Bridge.OriginalName("IR_Create_zalmeZo_Email_SQL_Job_Reminder")]
-         public InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmeZoEmailSqlJobReminderProcedure IrCreateZalmeZoEmailSqlJobReminder => InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmeZoEmailSqlJobReminderProcedure._Instance;
+         public InvoiceApprovalsAndAccrualsDictionary.IrCreateEDmEmailSqlJobReminderProcedure IrCreateZalmeZoEmailSqlJobReminder => InvoiceApprovalsAndAccrualsDictionary.IrCreateEDmEmailSqlJobReminderProcedure._Instance;
 
          [Bridge.OriginalName("zalmeZo_Lock_Notes_Window")]
-         public InvoiceApprovalsAndAccrualsDictionary.ZalmeZoLockNotesWindowProcedure ZalmeZoLockNotesWindow => InvoiceApprovalsAndAccrualsDictionary.ZalmeZoLockNotesWindowProcedure._Instance;
+         public InvoiceApprovalsAndAccrualsDictionary.EDmLockNotesWindowProcedure ZalmeZoLockNotesWindow => InvoiceApprovalsAndAccrualsDictionary.EDmLockNotesWindowProcedure._Instance;
 
          /// <summary>
          /// The digits in "PA41302" and "00044", used elsewhere, are part of the dictionary names.
          /// They must be copied exactly into both the attribute and the type name.
          /// </summary>
          [Bridge.OriginalName("IR_Create_zalmeZo_PA41302_CT")]
-         public InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmeZoPA41302CtProcedure IrCreateZalmeZoPA41302Ct => InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmeZoPA41302CtProcedure._Instance;
+         public InvoiceApprovalsAndAccrualsDictionary.IrCreateEDmPA41302CtProcedure IrCreateZalmeZoPA41302Ct => InvoiceApprovalsAndAccrualsDictionary.IrCreateEDmPA41302CtProcedure._Instance;
 
          [Bridge.OriginalName("IR_Create_zalmeZo_Combined_Approvals_PostedPaid")]
-         public InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmeZoCombinedApprovalsPostedPaidProcedure IrCreateZalmeZoCombinedApprovalsPostedPaid => InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmeZoCombinedApprovalsPostedPaidProcedure._Instance;
+         public InvoiceApprovalsAndAccrualsDictionary.IrCreateEDmCombinedApprovalsPostedPaidProcedure IrCreateZalmeZoCombinedApprovalsPostedPaid => InvoiceApprovalsAndAccrualsDictionary.IrCreateEDmCombinedApprovalsPostedPaidProcedure._Instance;
 
          /// <summary>
          /// This is the last binding in this partial class. Any new procedure added here needs its
@@ -257,7 +257,7 @@ namespace Microsoft.Dexterity.Applications {
          /// _Instance.
          /// </summary>
          [Bridge.OriginalName("IR_Create_zalmeZo_Approval_OnHoldPayment_Insert")]
-         public InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmeZoApprovalOnHoldPaymentInsertProcedure IrCreateZalmeZoApprovalOnHoldPaymentInsert => InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmeZoApprovalOnHoldPaymentInsertProcedure._Instance;
+         public InvoiceApprovalsAndAccrualsDictionary.IrCreateEDmApprovalOnHoldPaymentInsertProcedure IrCreateZalmeZoApprovalOnHoldPaymentInsert => InvoiceApprovalsAndAccrualsDictionary.IrCreateEDmApprovalOnHoldPaymentInsertProcedure._Instance;
       }
    }
 }

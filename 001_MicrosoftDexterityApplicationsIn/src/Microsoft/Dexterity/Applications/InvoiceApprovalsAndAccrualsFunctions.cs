@@ -12,7 +12,7 @@ namespace Microsoft.Dexterity.Applications
 		/// Provides access to the EDmCheckApprovalsExisting function.
 		/// </summary>
 		[Bridge.OriginalNameAttribute("eDM_Check_Approvals_Existing")]
-		public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmCheckApprovalsExistingFunction EDmCheckApprovalsExisting
+		public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoCheckApprovalsExistingFunction EDmCheckApprovalsExisting
 		{
 			// The functions accessor keeps no fields of its own; every property is a straight
 			// pass-through to a static singleton, so it can be read freely and as often as needed.
@@ -21,7 +21,7 @@ namespace Microsoft.Dexterity.Applications
 				// Each function getter hands back the shared _Instance of its function class
 				// rather than a new wrapper, so every caller works against the same object and no
 				// per-call state builds up here.
-				return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmCheckApprovalsExistingFunction._Instance;
+				return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoCheckApprovalsExistingFunction._Instance;
 			}
 		}
 		/// <summary>
@@ -66,22 +66,22 @@ namespace Microsoft.Dexterity.Applications
 		/// Provides access to the EDmCheckChangesBatch function.
 		/// </summary>
 		[Bridge.OriginalNameAttribute("eDM_Check_Changes_Batch")]
-		public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmCheckChangesBatchFunction EDmCheckChangesBatch
+		public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoCheckChangesBatchFunction EDmCheckChangesBatch
 		{
 			get
 			{
-				return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmCheckChangesBatchFunction._Instance;
+				return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoCheckChangesBatchFunction._Instance;
 			}
 		}
 		/// <summary>
 		/// Provides access to the EDmGetReqCreatorEmail function.
 		/// </summary>
 		[Bridge.OriginalNameAttribute("eDM_Get_Req_Creator_Email")]
-		public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmGetReqCreatorEmailFunction EDmGetReqCreatorEmail
+		public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoGetReqCreatorEmailFunction EDmGetReqCreatorEmail
 		{
 			get
 			{
-				return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmGetReqCreatorEmailFunction._Instance;
+				return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoGetReqCreatorEmailFunction._Instance;
 			}
 		}
     }
@@ -119,13 +119,13 @@ namespace Microsoft.Dexterity.Applications
 		/// Provides access to the EDmApprovalTransfer form.
 		/// </summary>
 		[Bridge.OriginalNameAttribute("eDM_Approval_Transfer")]
-		public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmApprovalTransferForm EDmApprovalTransfer
+		public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoApprovalTransferForm EDmApprovalTransfer
 		{
 			get
 			{
 				// Returns the one shared form wrapper; two callers that open, close or change this
 				// form are acting on the same window.
-				return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmApprovalTransferForm.Instance;
+				return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoApprovalTransferForm.Instance;
 			}
 		}
 		/// <summary>
@@ -173,36 +173,36 @@ namespace Microsoft.Dexterity.Applications
 			}
 		}
 		/// <summary>
-		/// Provides access to the EDmAttachApprovers form.
+		/// Provides access to the ZalmeZoAttachApprovers form.
 		/// </summary>
 		[Bridge.OriginalNameAttribute("eDM_Attach_Approvers")]
-		public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmAttachApproversForm EDmAttachApprovers
+		public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoAttachApproversForm ZalmeZoAttachApprovers
 		{
 			get
 			{
-				return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmAttachApproversForm.Instance;
+				return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoAttachApproversForm.Instance;
 			}
 		}
 		/// <summary>
 		/// Provides access to the EDmAttachApproversBatch form.
 		/// </summary>
 		[Bridge.OriginalNameAttribute("eDM_Attach_Approvers_Batch")]
-		public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmAttachApproversBatchForm EDmAttachApproversBatch
+		public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoAttachApproversBatchForm EDmAttachApproversBatch
 		{
 			get
 			{
-				return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmAttachApproversBatchForm.Instance;
+				return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoAttachApproversBatchForm.Instance;
 			}
 		}
 		/// <summary>
-		/// Provides access to the EDmAttachApproversPop form.
+		/// Provides access to the ZalmeZoAttachApproversPop form.
 		/// </summary>
 		[Bridge.OriginalNameAttribute("eDM_Attach_Approvers_POP")]
-		public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmAttachApproversPopForm EDmAttachApproversPop
+		public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoAttachApproversPopForm ZalmeZoAttachApproversPop
 		{
 			get
 			{
-				return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmAttachApproversPopForm.Instance;
+				return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoAttachApproversPopForm.Instance;
 			}
 		}
 		/// <summary>
@@ -330,22 +330,22 @@ namespace Microsoft.Dexterity.Applications
 		/// Provides access to the EDmPurchaseAccruals form.
 		/// </summary>
 		[Bridge.OriginalNameAttribute("eDM_Purchase_Accruals")]
-		public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmPurchaseAccrualsForm EDmPurchaseAccruals
+		public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoPurchaseAccrualsForm EDmPurchaseAccruals
 		{
 			get
 			{
-				return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmPurchaseAccrualsForm.Instance;
+				return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoPurchaseAccrualsForm.Instance;
 			}
 		}
 		/// <summary>
 		/// Provides access to the EDmRemoveHistory form.
 		/// </summary>
 		[Bridge.OriginalNameAttribute("eDM_Remove_History")]
-		public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmRemoveHistoryForm EDmRemoveHistory
+		public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoRemoveHistoryForm EDmRemoveHistory
 		{
 			get
 			{
-				return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmRemoveHistoryForm.Instance;
+				return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoRemoveHistoryForm.Instance;
 			}
 		}
 		/// <summary>
@@ -426,14 +426,14 @@ namespace Microsoft.Dexterity.Applications
 			}
 		}
 		/// <summary>
-		/// Provides access to the EDmTransactionStatus form.
+		/// Provides access to the ZalmeZoTransactionStatus form.
 		/// </summary>
 		[Bridge.OriginalNameAttribute("eDM_Transaction_Status")]
-		public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmTransactionStatusForm EDmTransactionStatus
+		public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoTransactionStatusForm ZalmeZoTransactionStatus
 		{
 			get
 			{
-				return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmTransactionStatusForm.Instance;
+				return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoTransactionStatusForm.Instance;
 			}
 		}
 		/// <summary>
@@ -660,14 +660,14 @@ namespace Microsoft.Dexterity.Applications
 			}
 		}
 		/// <summary>
-		/// Provides access to the EDmImageSearch form.
+		/// Provides access to the ZalmeZoImageSearch form.
 		/// </summary>
 		[Bridge.OriginalNameAttribute("eDM_Image_Search")]
-		public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmImageSearchForm EDmImageSearch
+		public Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoImageSearchForm ZalmeZoImageSearch
 		{
 			get
 			{
-				return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.EDmImageSearchForm.Instance;
+				return Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary.ZalmeZoImageSearchForm.Instance;
 			}
 		}
     }

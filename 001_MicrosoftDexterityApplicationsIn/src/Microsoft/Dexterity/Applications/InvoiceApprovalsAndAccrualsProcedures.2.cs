@@ -10,11 +10,11 @@ namespace Microsoft.Dexterity.Applications
         {
             
             /// <summary>
-            /// Gets the instance of the InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmeZoGetCostCatIDbyProjectItemProcedure
+            /// Gets the instance of the InvoiceApprovalsAndAccrualsDictionary.IrCreateEDmGetCostCatIDbyProjectItemProcedure
             /// procedure.
             /// </summary>
             [OriginalName("IR_Create_zalmeZoGetCostCatIDbyProject_Item")]
-            public InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmeZoGetCostCatIDbyProjectItemProcedure IrCreateZalmeZoGetCostCatIDbyProjectItem
+            public InvoiceApprovalsAndAccrualsDictionary.IrCreateEDmGetCostCatIDbyProjectItemProcedure IrCreateZalmeZoGetCostCatIDbyProjectItem
             {
                 // Every getter in this class follows one pattern. It does no lookup or allocation
                 // of its own and hands back the static _Instance member of the matching procedure
@@ -26,7 +26,7 @@ namespace Microsoft.Dexterity.Applications
                     // The property name may change freely for C# callers. The OriginalName
                     // attribute above it keeps the dictionary name of the procedure and must stay
                     // as written, spelling and underscores included.
-                    return InvoiceApprovalsAndAccrualsDictionary.IrCreateZalmeZoGetCostCatIDbyProjectItemProcedure._Instance;
+                    return InvoiceApprovalsAndAccrualsDictionary.IrCreateEDmGetCostCatIDbyProjectItemProcedure._Instance;
                 }
             }
             
