@@ -46,7 +46,10 @@ namespace Microsoft.Dexterity.Bridge
         }
     }
 
-    /// <summary>The fields of a window, scrolling window, table, or the globals.</summary>
+    /// <summary>
+    /// The fields of a window, scrolling window, table, or the globals. A lookup whose caller names no cast
+    /// (the host's own code, which has the name in a variable) gets the field's one typed object if there is one.
+    /// </summary>
     public class FieldCollection : BaseNamedCollection<FieldBase>
     {
         private readonly Dictionary<string, FieldCell> cells = new Dictionary<string, FieldCell>(StringComparer.OrdinalIgnoreCase);
@@ -58,7 +61,13 @@ namespace Microsoft.Dexterity.Bridge
         public override FieldBase this[string name]
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get { return Cell(name).View(RequestedType(name, new StackFrame(1, false).GetMethod()) ?? typeof(FieldBase)); }
+            get
+            {
+                var cell = Cell(name);
+                var type = RequestedType(name, new StackFrame(1, false).GetMethod());
+                if (type == null && cell.Views.Count == 1) foreach (var view in cell.Views.Values) return view;
+                return cell.View(type ?? typeof(FieldBase));
+            }
         }
 
         internal FieldCell Cell(string name)
