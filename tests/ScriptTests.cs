@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
+using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary;
+using Microsoft.Dexterity.Bridge;
 using Xunit;
 
 namespace Tests
@@ -11,7 +13,7 @@ namespace Tests
         [Fact]
         public void ProcedureOutAndInoutValuesComeBackFromAHandler()
         {
-            var procedure = ZalmezoEnterUserNamesSaveRecordProcedure._Instance;
+            var procedure = InvoiceApprovalsAndAccruals.Procedures.EdmEnterUserNamesSaveRecord;
             ZalmezoEnterUserNamesSaveRecordProcedure.InvokeEventHandler handler = (s, e) =>
             {
                 e.outParam9 = e.inoutParam1 + e.inParam7;
@@ -34,7 +36,7 @@ namespace Tests
         [Fact]
         public void FunctionReturnsTheResultAnAfterHandlerSets()
         {
-            var function = ZalmeZoCompanyOptionFunction._Instance;
+            var function = InvoiceApprovalsAndAccruals.Functions.ZalmeZoCompanyOption;
             ZalmeZoCompanyOptionFunction.InvokeEventHandler handler = (s, e) => e.result = true;
             Assert.False(function.Invoke());
             function.InvokeAfterOriginal += handler;
@@ -51,7 +53,7 @@ namespace Tests
         [Fact]
         public void HandlersRunBeforeThenAfterInOrderAndStopOnceRemoved()
         {
-            var procedure = ExplorerGetDatatypeProcedure._Instance;
+            var procedure = InvoiceApprovalsAndAccruals.Procedures.ExplorerGetDatatype;
             var seen = new List<string>();
             ExplorerGetDatatypeProcedure.InvokeEventHandler after = (s, e) => seen.Add("after " + e.inoutParam1);
             ExplorerGetDatatypeProcedure.InvokeEventHandler first = (s, e) => { seen.Add("first " + e.inoutParam1 + " " + e.inParam5); e.inoutParam1 = 7; };
@@ -83,7 +85,7 @@ namespace Tests
         [Fact]
         public void WrongLengthArrayThrowsBeforeTheScriptRuns()
         {
-            var procedure = InDexRegistrationProcedure._Instance;
+            var procedure = InvoiceApprovalsAndAccruals.Procedures.InDexRegistration;
             bool ran = false;
             InDexRegistrationProcedure.InvokeEventHandler handler = (s, e) => ran = true;
             procedure.InvokeBeforeOriginal += handler;
@@ -102,6 +104,37 @@ namespace Tests
             finally
             {
                 procedure.InvokeBeforeOriginal -= handler;
+            }
+        }
+    
+        [Fact]
+        public void AnAnchoredFieldIsWrittenThroughWhileAFreeOneIsCopiedBack()
+        {
+            var procedure = InvoiceApprovalsAndAccruals.Procedures.ExplorerGetDatatype;
+            var window = Runtime.Current.Dictionary.Forms["Anchoring"].Windows["Anchoring"];
+            Field<short> anchored = (Field<short>)window.Fields["Datatype"];
+            Field<short> free = 1;
+            Field<short> passed = null;
+            short seenByAfterHandler = 0;
+            ExplorerGetDatatypeProcedure.InvokeEventHandler before = (s, e) => e.inoutParam1 = 7;
+            ExplorerGetDatatypeProcedure.InvokeEventHandler after = (s, e) => seenByAfterHandler = passed.Value;
+            procedure.InvokeBeforeOriginal += before;
+            procedure.InvokeAfterOriginal += after;
+            try
+            {
+                passed = anchored;
+                procedure.Invoke(ref anchored, 0, 0, 0, 0);
+                Assert.Equal(7, seenByAfterHandler);
+                Assert.Equal(7, ((FieldWithEvents<short>)window.Fields["Datatype"]).Value);
+                passed = free;
+                procedure.Invoke(ref free, 0, 0, 0, 0);
+                Assert.Equal(1, seenByAfterHandler);
+                Assert.Equal(7, free.Value);
+            }
+            finally
+            {
+                procedure.InvokeBeforeOriginal -= before;
+                procedure.InvokeAfterOriginal -= after;
             }
         }
     }

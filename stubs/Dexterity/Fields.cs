@@ -64,7 +64,8 @@ namespace Microsoft.Dexterity.Bridge
             get
             {
                 var cell = Cell(name);
-                var type = RequestedType(name, new StackFrame(1, false).GetMethod());
+                var frame = new StackFrame(1, false);
+                var type = RequestedType(name, frame.GetMethod(), frame.GetILOffset());
                 if (type == null && cell.Views.Count == 1) foreach (var view in cell.Views.Values) return view;
                 return cell.View(type ?? typeof(FieldBase));
             }
@@ -89,8 +90,11 @@ namespace Microsoft.Dexterity.Bridge
             return copy;
         }
 
-        /// <summary>The type of the last cast that follows "ldstr name; call get_Item" in the caller.</summary>
-        private static Type RequestedType(string name, MethodBase caller)
+        /// <summary>
+        /// The type of the last cast that follows "ldstr name; call get_Item" in the caller: the first one at or
+        /// after the IL offset the runtime reports for the caller (the start of its statement), else the first.
+        /// </summary>
+        private static Type RequestedType(string name, MethodBase caller, int offset)
         {
             var body = caller == null ? null : caller.GetMethodBody();
             if (body == null) return null;
@@ -98,6 +102,7 @@ namespace Microsoft.Dexterity.Bridge
             var module = caller.Module;
             Type[] typeArgs = caller.DeclaringType != null && caller.DeclaringType.IsGenericType ? caller.DeclaringType.GetGenericArguments() : null;
             Type[] methodArgs = caller.IsGenericMethod ? caller.GetGenericArguments() : null;
+            Type first = null;
             for (int i = 0; i + 10 <= il.Length; i++)
             {
                 if (il[i] != 0x72 || il[i + 4] != 0x70 || (il[i + 5] != 0x6F && il[i + 5] != 0x28)) continue;
@@ -110,9 +115,11 @@ namespace Microsoft.Dexterity.Bridge
                 {
                     found = module.ResolveType(BitConverter.ToInt32(il, j + 1), typeArgs, methodArgs);
                 }
-                if (found != null && typeof(FieldBase).IsAssignableFrom(found)) return found;
+                if (found == null || !typeof(FieldBase).IsAssignableFrom(found)) continue;
+                if (offset >= 0 && i >= offset) return found;
+                first = first ?? found;
             }
-            return null;
+            return first;
         }
     }
 
