@@ -270,10 +270,6 @@ namespace Microsoft.Dexterity.Bridge
 
     public class FieldArray<T> : FieldArrayReadOnly<T>
     {
-        public FieldArray(ArrayField field) : base(field)
-        {
-        }
-
         internal FieldArray(T[] values) : base(values)
         {
         }

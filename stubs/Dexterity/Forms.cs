@@ -58,16 +58,14 @@ namespace Microsoft.Dexterity.Bridge
 
     public class DictionaryForm
     {
-        internal DictionaryForm(string name)
+        internal DictionaryForm()
         {
-            Name = name;
             Windows = new BaseNamedCollection<Window>(w => new Window(this));
-            Procedures = new BaseNamedCollection<Script>(p => new Script(p));
-            Functions = new BaseNamedCollection<Script>(f => new Script(f));
-            Tables = new BaseNamedCollection<Table>(t => new Table(t));
+            Procedures = new BaseNamedCollection<Script>(p => new Script());
+            Functions = new BaseNamedCollection<Script>(f => new Script());
+            Tables = new BaseNamedCollection<Table>(t => new Table());
         }
 
-        public string Name { get; private set; }
         public bool IsOpen { get; private set; }
         public BaseNamedCollection<Window> Windows { get; private set; }
         public BaseNamedCollection<Script> Procedures { get; private set; }
@@ -176,30 +174,28 @@ namespace Microsoft.Dexterity.Bridge
     /// <summary>A table: a named buffer of fields.</summary>
     public class Table
     {
-        internal Table(string name)
-            : this(name, new FieldCollection())
+        internal Table()
+            : this(new FieldCollection())
         {
         }
 
-        private Table(string name, FieldCollection fields)
+        private Table(FieldCollection fields)
         {
-            Name = name;
             Fields = fields;
         }
 
-        public string Name { get; private set; }
         public FieldCollection Fields { get; private set; }
 
         /// <summary>A table with a buffer of its own, holding a copy of this one's values.</summary>
         public Table Clone()
         {
-            return new Table(Name, Fields.Copy());
+            return new Table(Fields.Copy());
         }
 
         /// <summary>A table that shares the buffer of the table the reference points to.</summary>
         public Table Clone(TableReferenceValue reference)
         {
-            return new Table(Name, reference.Table.Fields);
+            return new Table(reference.Table.Fields);
         }
 
         public Argument ToArgument()

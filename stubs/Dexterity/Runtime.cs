@@ -40,10 +40,10 @@ namespace Microsoft.Dexterity.Bridge
     {
         internal Dictionary()
         {
-            Procedures = new BaseNamedCollection<Script>(name => new Script(name));
-            Functions = new BaseNamedCollection<Script>(name => new Script(name));
-            Forms = new BaseNamedCollection<DictionaryForm>(name => new DictionaryForm(name));
-            Tables = new BaseNamedCollection<Table>(name => new Table(name));
+            Procedures = new BaseNamedCollection<Script>(name => new Script());
+            Functions = new BaseNamedCollection<Script>(name => new Script());
+            Forms = new BaseNamedCollection<DictionaryForm>(name => new DictionaryForm());
+            Tables = new BaseNamedCollection<Table>(name => new Table());
             Globals = new FieldCollection();
         }
 

@@ -74,13 +74,6 @@ namespace Microsoft.Dexterity.Bridge
         private readonly List<KeyValuePair<Delegate, Action<Argument[]>>> before = new List<KeyValuePair<Delegate, Action<Argument[]>>>();
         private readonly List<KeyValuePair<Delegate, Action<Argument[]>>> after = new List<KeyValuePair<Delegate, Action<Argument[]>>>();
 
-        internal Script(string name)
-        {
-            Name = name;
-        }
-
-        public string Name { get; private set; }
-
         public void Invoke(Argument[] args)
         {
             Invoke(args, InvokeOptions.None);
