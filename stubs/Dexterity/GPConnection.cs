@@ -1,6 +1,7 @@
 // Stand-in for the host's registered GP connection library (Microsoft.Dexterity.GPConnection). Init is its
 // registration (licence) check: no key exists for this stand-in and none is made, so it always refuses, and
-// Connect then leaves the ODBC connection closed with a ReturnCode that says it failed. Written from the callers only.
+// Connect then leaves the ODBC connection closed with a ReturnCode that says it failed. Also the stand-in for the
+// product's key holder IAAClass2.Class1, which holds no key. Written from the callers only.
 using System.Data.Odbc;
 
 namespace Microsoft.Dexterity

@@ -81,7 +81,12 @@ namespace GpHost
             if (action == "--global" && value != null) SetGlobal(target, value);
             else if (action == "--open") forms[target].Open();
             else if (action == "--set" && value != null && path.Length == 3) forms[path[0]].Windows[path[1]].Fields[path[2]].SetValue(value);
-            else if (action == "--click" && path.Length == 3) ((PushButton)forms[path[0]].Windows[path[1]].Fields[path[2]]).Click();
+            else if (action == "--click" && path.Length == 3)
+            {
+                // A button no code has asked for yet has no handler to run.
+                var button = forms[path[0]].Windows[path[1]].Fields[path[2]] as PushButton;
+                if (button != null) button.Click();
+            }
             else throw new ArgumentException("cannot do " + action + " " + argument + "\n" + Usage);
             Console.WriteLine(action.Substring(2) + " " + argument);
         }
