@@ -97,9 +97,13 @@ namespace Microsoft.Dexterity.Bridge
         }
     }
 
-    /// <summary>Base of the generated procedure wrappers.</summary>
-    public abstract class ProcedureBase
+    /// <summary>What the procedure and function wrappers share: <c>root</c>, the wrapped script and its handlers.</summary>
+    public abstract class ScriptProxy
     {
+        internal ScriptProxy()
+        {
+        }
+
         protected Runtime root
         {
             get { return Runtime.Current; }
@@ -110,51 +114,44 @@ namespace Microsoft.Dexterity.Bridge
             get { return null; }
         }
 
+        protected void AddEventHandler(Delegate handler, AttachType type)
+        {
+            WrappedScript.Attach(handler, type, args => Fire(args, handler));
+        }
+
+        protected void RemoveEventHandler(Delegate handler)
+        {
+            WrappedScript.Detach(handler);
+        }
+
+        internal abstract void Fire(Argument[] args, Delegate handler);
+    }
+
+    /// <summary>Base of the generated procedure wrappers.</summary>
+    public abstract class ProcedureBase : ScriptProxy
+    {
         protected virtual void FireInvokeEvent(Argument[] args, Delegate handler)
         {
         }
 
-        protected void AddEventHandler(Delegate handler, AttachType type)
+        internal override void Fire(Argument[] args, Delegate handler)
         {
-            WrappedScript.Attach(handler, type, args => FireInvokeEvent(args, handler));
-        }
-
-        protected void RemoveEventHandler(Delegate handler)
-        {
-            WrappedScript.Detach(handler);
+            FireInvokeEvent(args, handler);
         }
     }
 
     /// <summary>Base of the generated function wrappers; the script's first argument is the result.</summary>
-    public abstract class FunctionBase
+    public abstract class FunctionBase : ScriptProxy
     {
-        protected Runtime root
-        {
-            get { return Runtime.Current; }
-        }
-
-        protected virtual Script WrappedScript
-        {
-            get { return null; }
-        }
-
         protected virtual void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler)
         {
         }
 
-        protected void AddEventHandler(Delegate handler, AttachType type)
+        internal override void Fire(Argument[] args, Delegate handler)
         {
-            WrappedScript.Attach(handler, type, args =>
-            {
-                var rest = new Argument[args.Length - 1];
-                Array.Copy(args, 1, rest, 0, rest.Length);
-                FireInvokeEvent(rest, args[0], handler);
-            });
-        }
-
-        protected void RemoveEventHandler(Delegate handler)
-        {
-            WrappedScript.Detach(handler);
+            var rest = new Argument[args.Length - 1];
+            Array.Copy(args, 1, rest, 0, rest.Length);
+            FireInvokeEvent(rest, args[0], handler);
         }
     }
 
