@@ -74,31 +74,36 @@ namespace Microsoft.Dexterity.Bridge
 
         public event EventHandler OpenAfterOriginal;
 
-        /// <summary>Opens the form as the host's user would: its windows open, then its open events run.</summary>
+        /// <summary>Opens the form, and so its windows, as the host's user would; then its open events run.</summary>
         public void Open()
         {
             IsOpen = true;
-            foreach (var window in Windows.Items) window.IsOpen = true;
             if (OpenAfterOriginal != null) OpenAfterOriginal(this, EventArgs.Empty);
         }
 
         public void Close()
         {
             IsOpen = false;
-            foreach (var window in Windows.Items) window.IsOpen = false;
         }
     }
 
     public class Window
     {
+        private readonly DictionaryForm form;
+
         internal Window(DictionaryForm form)
         {
-            IsOpen = form.IsOpen;
+            this.form = form;
             Fields = new FieldCollection();
             ScrollingWindows = new BaseNamedCollection<ScrollingWindow>(s => new ScrollingWindow());
         }
 
-        public bool IsOpen { get; internal set; }
+        /// <summary>A window is open while its form is.</summary>
+        public bool IsOpen
+        {
+            get { return form.IsOpen; }
+        }
+
         public FieldCollection Fields { get; private set; }
         public BaseNamedCollection<ScrollingWindow> ScrollingWindows { get; private set; }
     }

@@ -79,11 +79,6 @@ namespace Microsoft.Dexterity.Bridge
             }
         }
 
-        internal IEnumerable<T> Items
-        {
-            get { return items.Values; }
-        }
-
         /// <summary>Drops the resource; the next lookup of its name makes a new one.</summary>
         public void Remove(T item)
         {
