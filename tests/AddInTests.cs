@@ -26,16 +26,7 @@ namespace Tests
             var texts = new List<string>();
             using (var timer = new Timer { Interval = 100 })
             {
-                timer.Tick += (s, e) =>
-                {
-                    var open = new List<Form>();
-                    foreach (Form form in Application.OpenForms) if (form.Modal) open.Add(form);
-                    foreach (var form in open)
-                    {
-                        texts.Add(GpHost.Program.DialogText(form));
-                        form.DialogResult = DialogResult.OK;
-                    }
-                };
+                timer.Tick += (s, e) => GpHost.Program.CloseDialogs(dialog => texts.Add(GpHost.Program.DialogText(dialog)));
                 timer.Start();
                 for (int i = 0; i < actions.Length; i += 2) GpHost.Program.Run(actions[i], actions[i + 1]);
             }

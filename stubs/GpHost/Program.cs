@@ -42,7 +42,7 @@ namespace GpHost
             if (closeDialogs)
             {
                 var timer = new Timer { Interval = 100 };
-                timer.Tick += (s, e) => CloseDialogs();
+                timer.Tick += (s, e) => CloseDialogs(dialog => Console.WriteLine("dialog \"" + dialog.Text + "\": " + DialogText(dialog)));
                 timer.Start();
             }
             Application.Idle += RunOnce(() =>
@@ -96,14 +96,14 @@ namespace GpHost
             Runtime.Current.Dictionary.Globals[name].SetValue(value);
         }
 
-        /// <summary>Prints and closes every modal dialog that is open.</summary>
-        private static void CloseDialogs()
+        /// <summary>Hands every open modal dialog to <paramref name="seen"/>, then closes it.</summary>
+        public static void CloseDialogs(Action<Form> seen)
         {
             var open = new List<Form>();
             foreach (Form form in Application.OpenForms) if (form.Modal) open.Add(form);
             foreach (var form in open)
             {
-                Console.WriteLine("dialog \"" + form.Text + "\": " + DialogText(form));
+                seen(form);
                 form.DialogResult = DialogResult.OK;
             }
         }
