@@ -52,6 +52,9 @@ namespace Microsoft.Dexterity.Bridge
     /// </summary>
     public class FieldCollection : BaseNamedCollection<FieldBase>
     {
+        /// <summary>The type each lookup site asks for, read once from its IL.</summary>
+        private static readonly Dictionary<Tuple<MethodBase, int, string>, Type> requestedTypes = new Dictionary<Tuple<MethodBase, int, string>, Type>();
+
         private readonly Dictionary<string, FieldCell> cells = new Dictionary<string, FieldCell>(StringComparer.OrdinalIgnoreCase);
 
         internal FieldCollection() : base(null)
@@ -65,7 +68,12 @@ namespace Microsoft.Dexterity.Bridge
             {
                 var cell = Cell(name);
                 var frame = new StackFrame(1, false);
-                var type = RequestedType(name, frame.GetMethod(), frame.GetILOffset());
+                var site = Tuple.Create(frame.GetMethod(), frame.GetILOffset(), name);
+                Type type;
+                if (!requestedTypes.TryGetValue(site, out type))
+                {
+                    requestedTypes.Add(site, type = RequestedType(name, site.Item1, site.Item2));
+                }
                 if (type == null && cell.Views.Count == 1) foreach (var view in cell.Views.Values) return view;
                 return cell.View(type ?? typeof(FieldBase));
             }
@@ -173,7 +181,7 @@ namespace Microsoft.Dexterity.Bridge
 
         public new T Value
         {
-            get { return (T)Cell.Get(typeof(T)); }
+            get { return base.Value; }
             set { Cell.Value = value; }
         }
     }
