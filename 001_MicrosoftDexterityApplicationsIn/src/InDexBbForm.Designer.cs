@@ -253,7 +253,7 @@ namespace Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary
             public String Invoke(FieldReadOnly<string> inParam1, ref Field<string> outParam2)
             {
                 Argument[] arguments = new Argument[3];
-                Field<string> result = null;
+                Field<string> result = string.Empty;
                 arguments[0] = root.PrimitiveToArgument(result);
                 arguments[1] = root.PrimitiveToArgument(inParam1);
                 arguments[2] = root.PrimitiveToArgument(outParam2);
