@@ -216,7 +216,7 @@ namespace Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary
                     // The script is resolved by name on every access. The proxy therefore always
                     // targets the procedure attached to the currently loaded form, and the name
                     // must match the form's procedure exactly.
-                    return root.Dictionary.Forms["InDex_Upgrade_Tables"].Procedures["Create_Tables"];
+                    return root.Dictionary.Forms["InDex_Upgrade_Tables"].Procedures["CREATE_TABLES"];
                 }
             }
             
