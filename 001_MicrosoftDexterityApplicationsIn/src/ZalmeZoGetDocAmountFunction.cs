@@ -65,7 +65,7 @@ namespace Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary
             ref Microsoft.Dexterity.Bridge.Field<string> inoutParam3)
         {
             Argument[] args = new Argument[4];
-            Microsoft.Dexterity.Bridge.Field<string> result = null;
+            Microsoft.Dexterity.Bridge.Field<string> result = String.Empty;
             args[0] = root.PrimitiveToArgument<string>(result);
             args[1] = root.PrimitiveToArgument<string>(inParam1);
             args[2] = root.PrimitiveToArgument<Int16>(inParam2);
