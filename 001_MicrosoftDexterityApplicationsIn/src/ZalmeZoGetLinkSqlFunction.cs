@@ -67,7 +67,7 @@ namespace Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary
         {
             // One return slot plus three inputs gives four slots.
             Argument[] args = new Argument[4];
-            Microsoft.Dexterity.Bridge.Field<string> result = null;
+            Microsoft.Dexterity.Bridge.Field<string> result = ((string)(null));
             args[0] = root.PrimitiveToArgument<string>(result);
             args[1] = root.PrimitiveToArgument<Int16>(inParam1);
             args[2] = root.PrimitiveToArgument<string>(inParam2);
