@@ -60,7 +60,7 @@ namespace Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary
         {
             // Slot 0 is for the returned name and slot 1 holds the input.
             Argument[] args = new Argument[2];
-            Microsoft.Dexterity.Bridge.Field<string> result = null;
+            Microsoft.Dexterity.Bridge.Field<string> result = ((string)(null));
             args[0] = root.PrimitiveToArgument<string>(result);
             args[1] = root.PrimitiveToArgument<string>(inParam1);
             this.WrappedScript.Invoke(args, InvokeOptions.None);
