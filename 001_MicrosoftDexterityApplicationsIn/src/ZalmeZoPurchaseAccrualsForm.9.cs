@@ -126,7 +126,7 @@ namespace Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary
 			{
 				// The only slot holds the return value, because the script has no parameters.
 				var args = new Argument[1];
-				Field<string> result = null;
+				Field<string> result = "";
 				args[0] = root.PrimitiveToArgument(result);
 				WrappedScript.Invoke(args, default(InvokeOptions));
 				if (!result.IsAnchored)
