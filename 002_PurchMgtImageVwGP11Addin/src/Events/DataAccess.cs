@@ -100,6 +100,10 @@ namespace PurchMgtImageVwGP11Addin.Events
             {
                 result = "sqlserver2005";
             }
+            finally
+            {
+                myCommand.Connection.Close();
+            }
 
             return result;
 
@@ -136,6 +140,10 @@ namespace PurchMgtImageVwGP11Addin.Events
             catch
             {
                 result = "";
+            }
+            finally
+            {
+                myCommand.Connection.Close();
             }
 
             return result;
