@@ -227,7 +227,11 @@ namespace PurchMgtImageVwGP11Addin
                     else
                     {
                         WebBrowser webBrowser1 = new WebBrowser();
+                        webBrowser1.Dock = DockStyle.Fill;
+                        Form browserForm = new Form();
+                        browserForm.Controls.Add(webBrowser1);
                         webBrowser1.Navigate(strRetUrl);
+                        browserForm.Show();
                     }
                 }
                 Cmd_getImgOption.Connection.Close();
