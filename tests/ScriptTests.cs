@@ -48,6 +48,18 @@ namespace Tests
             {
                 function.InvokeAfterOriginal -= handler;
             }
+
+            var path = InvoiceApprovalsAndAccruals.Functions.ZalmeZoGetDocumentPath;
+            ZalmeZoGetDocumentPathFunction.InvokeEventHandler pathHandler = (s, e) => e.result = @"\\docs\" + e.inParam1;
+            path.InvokeAfterOriginal += pathHandler;
+            try
+            {
+                Assert.Equal(@"\\docs\V0001", path.Invoke("V0001", (short)4, (short)0));
+            }
+            finally
+            {
+                path.InvokeAfterOriginal -= pathHandler;
+            }
         }
 
         [Fact]
