@@ -64,7 +64,7 @@ namespace Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary
 				
 				// Runs the script synchronously. The result is read from args only after this
 				// returns.
-				WrappedScript.Invoke(args, 0);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				
 				// An anchored result field is left as it is. Only an unanchored one receives the
 				// value the script wrote into args[0].
@@ -167,7 +167,7 @@ namespace Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary
 				Field<bool> result = false;
 				args[0] = root.PrimitiveToArgument(result);
 				
-				WrappedScript.Invoke(args, 0);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				
 				// As with Check_Database_Installed, only an unanchored result is refreshed from
 				// args[0].
@@ -253,7 +253,7 @@ namespace Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary
 				Field<bool> result = false;
 				args[0] = root.PrimitiveToArgument(result);
 				
-				WrappedScript.Invoke(args, 0);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				
 				if (!result.IsAnchored) {
 					result.Value = (bool) args[0].Value;
@@ -335,7 +335,7 @@ namespace Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary
 				Field<bool> result = false;
 				args[0] = root.PrimitiveToArgument(result);
 				
-				WrappedScript.Invoke(args, 0);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				
 				if (!result.IsAnchored) {
 					result.Value = (bool) args[0].Value;
@@ -415,7 +415,7 @@ namespace Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary
 				Field<bool> result = false;
 				args[0] = root.PrimitiveToArgument(result);
 				
-				WrappedScript.Invoke(args, 0);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				
 				if (!result.IsAnchored) {
 					result.Value = (bool) args[0].Value;
@@ -492,7 +492,7 @@ namespace Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary
 				Field<bool> result = false;
 				args[0] = root.PrimitiveToArgument(result);
 				
-				WrappedScript.Invoke(args, 0);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				
 				if (!result.IsAnchored) {
 					result.Value = (bool) args[0].Value;
@@ -569,7 +569,7 @@ namespace Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary
 				Field<bool> result = false;
 				args[0] = root.PrimitiveToArgument(result);
 				
-				WrappedScript.Invoke(args, 0);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				
 				if (!result.IsAnchored) {
 					result.Value = (bool) args[0].Value;
@@ -646,7 +646,7 @@ namespace Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary
 				Field<bool> result = false;
 				args[0] = root.PrimitiveToArgument(result);
 				
-				WrappedScript.Invoke(args, 0);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				
 				if (!result.IsAnchored) {
 					result.Value = (bool) args[0].Value;

@@ -74,7 +74,7 @@ namespace Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary
             Field<System.DateTime> _ = default(System.DateTime);
             args[0] = root.PrimitiveToArgument(_);
             args[1] = root.PrimitiveToArgument(inParam1);
-            WrappedScript.Invoke(args, 0);
+            WrappedScript.Invoke(args, InvokeOptions.None);
             // An anchored field is taken to be bound through the argument, so only an unanchored
             // one is refreshed from args[0].
             if ((_.IsAnchored == false)) {

@@ -73,7 +73,7 @@ namespace Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary
             Field<bool> _ = false;
             args[0] = root.PrimitiveToArgument(_);
             args[1] = root.PrimitiveToArgument(inParam1);
-            WrappedScript.Invoke(args, 0);
+            WrappedScript.Invoke(args, InvokeOptions.None);
             // Only an unanchored field needs the result copied back from args[0].
             if ((_.IsAnchored == false)) {
             _.Value = ((bool)(args[0].Value));

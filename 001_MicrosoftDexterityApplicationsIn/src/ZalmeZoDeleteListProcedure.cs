@@ -65,7 +65,7 @@ namespace Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary
 			args[3] = root.PrimitiveToArgument(inParam4);
 			args[4] = root.PrimitiveToArgument(inParam5);
 			// All parameters are inputs, so nothing is copied back after the call.
-			WrappedScript.Invoke(args, 0);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 		}
 	
 

@@ -61,7 +61,7 @@ namespace Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary
 			args[0] = root.PrimitiveToArgument(inParam1);
 			args[1] = root.PrimitiveToArgument(inParam2);
 			args[2] = root.PrimitiveToArgument(inParam3);
-			WrappedScript.Invoke(args, 0);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 		}
 	
 

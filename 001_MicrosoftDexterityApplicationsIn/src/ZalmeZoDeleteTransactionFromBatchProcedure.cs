@@ -62,7 +62,7 @@ namespace Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary
 			args[3] = root.PrimitiveToArgument(inParam4);
 			args[4] = root.PrimitiveToArgument(inParam5);
 			// Only inputs are passed, so the caller's fields stay unchanged.
-			WrappedScript.Invoke(args, 0);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 		}
 	
 

@@ -57,7 +57,7 @@ namespace Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary
 			Argument[] args = new Argument[2];
 			args[0] = root.PrimitiveToArgument(inParam1);
 			args[1] = root.PrimitiveToArgument(inParam2);
-			WrappedScript.Invoke(args, 0);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 		}
 	
 

@@ -68,7 +68,7 @@ namespace Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary
 			args[3] = root.PrimitiveToArgument(inoutParam4);
 			args[4] = root.PrimitiveToArgument(inParam5);
 			args[5] = root.PrimitiveToArgument(inParam6);
-			WrappedScript.Invoke(args, 0);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 			// Anchored fields are skipped here, so only unanchored fields take the results; a
 			// plain Field value gets the procedure's output.
 			if (!inoutParam4.IsAnchored) {

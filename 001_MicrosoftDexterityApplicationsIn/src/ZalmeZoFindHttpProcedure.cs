@@ -55,7 +55,7 @@ namespace Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary
 		public void Invoke() {
 			// An empty array is still passed, because the script call expects an argument array.
 			Argument[] args = new Argument[0];
-			WrappedScript.Invoke(args, 0);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 		}
 	
 

@@ -62,7 +62,7 @@ namespace Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary
 			args[1] = root.PrimitiveToArgument(inParam2);
 			args[2] = root.PrimitiveToArgument(inParam3);
 			args[3] = root.PrimitiveToArgument(inParam4);
-			WrappedScript.Invoke(args, 0);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 			// An anchored field is left unchanged; otherwise it takes the decimal the procedure
 			// returned.
 			if (!outParam1.IsAnchored) {

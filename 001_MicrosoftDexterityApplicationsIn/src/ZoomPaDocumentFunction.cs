@@ -65,7 +65,7 @@ namespace Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary
         {
             // An empty array is passed because the script takes no parameters.
             var args = new Argument[0];
-            WrappedScript.Invoke(args, 0);
+            WrappedScript.Invoke(args, InvokeOptions.None);
         }
         
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
