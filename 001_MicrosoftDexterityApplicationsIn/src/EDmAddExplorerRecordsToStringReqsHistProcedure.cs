@@ -164,7 +164,7 @@ namespace Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary
             arguments[7] = inoutParam8.ToArgument();
             // The in-out values are only read back after the call, so a caller sees the
             // procedure's changes only once it returns.
-            WrappedScript.Invoke(((Argument[])(arguments)));
+            WrappedScript.Invoke(arguments);
             // Anchored fields are skipped, so a field anchored to a window field keeps its own
             // value instead of taking the returned one. The write-back order here, from 7 down to
             // 3, makes no difference because each slot is independent.

@@ -60,7 +60,7 @@ namespace Microsoft.Dexterity.Applications.InvoiceApprovalsAndAccrualsDictionary
         /// </summary>
         public void Invoke() {
             Argument[] arguments = new Argument[0];
-            WrappedScript.Invoke(((Argument[])(arguments)));
+            WrappedScript.Invoke(arguments);
         }
     }
 }
