@@ -19,7 +19,7 @@ namespace PurchMgtImageVwGP11Addin
         private static ZalmeZoTransactionStatusForm _StatusForm = InvoiceApprovalsAndAccruals.Forms.ZalmeZoTransactionStatus;
         private static ZalmeZoImageSearchForm _gotoDocViewer = InvoiceApprovalsAndAccruals.Forms.ZalmeZoImageSearch;
         private static ZalmeZoAttachApproversForm _ApproversForm = InvoiceApprovalsAndAccruals.Forms.ZalmeZoAttachApprovers;
-        private static ZalmeZoAttachApproversPopForm _AppoversPopForm = InvoiceApprovalsAndAccruals.Forms.ZalmeZoAttachApproversPop;
+        private static ZalmeZoAttachApproversPopForm _ApproversPopForm = InvoiceApprovalsAndAccruals.Forms.ZalmeZoAttachApproversPop;
         #endregion
 
         public void Initialize()
@@ -28,8 +28,8 @@ namespace PurchMgtImageVwGP11Addin
             _gotoDocViewer.OpenAfterOriginal += new EventHandler(zoom_OpenAfterOriginal);                                                  //Document search to Edmtransactionstatus form
             _ApproversForm.ZalmeZoAttachApprovers.ZoomButton2.ClickAfterOriginal += new EventHandler(zoomStdApprs_ClickAfterOriginal);          //ZalmezoAttachApprovers Zoom Button
             _ApproversForm.ZalmeZoAttachApprovers.ZoomButtons1.ClickAfterOriginal += new EventHandler(zoomOthApprs_ClickAfterOriginal);         //ZalmezoAttachApprovers Zoom new image Button
-            _AppoversPopForm.ZalmeZoAttachApproversPop.ZoomButton2.ClickAfterOriginal += new EventHandler(zoomStdApprsPop_ClickAfterOriginal);  //ZalmezoAttachApproverspop Zoom Button
-            _AppoversPopForm.ZalmeZoAttachApproversPop.ZoomButtons1.ClickAfterOriginal += new EventHandler(zoomOthApprsPop_ClickAfterOriginal); //ZalmezoAttachApproverspop Zoom new Image Button
+            _ApproversPopForm.ZalmeZoAttachApproversPop.ZoomButton2.ClickAfterOriginal += new EventHandler(zoomStdApprsPop_ClickAfterOriginal);  //ZalmezoAttachApproverspop Zoom Button
+            _ApproversPopForm.ZalmeZoAttachApproversPop.ZoomButtons1.ClickAfterOriginal += new EventHandler(zoomOthApprsPop_ClickAfterOriginal); //ZalmezoAttachApproverspop Zoom new Image Button
             return;
 
         }
@@ -41,7 +41,7 @@ namespace PurchMgtImageVwGP11Addin
         }
         private static void zoomToImage(System.Object sender, System.EventArgs e)
         {
-            string teststr = "";
+            string errorText = "";
             try
             {
                 if (InvoiceApprovalsAndAccruals.Forms.ZalmeZoTransactionStatus.ZalmeZoTransactionStatus.IsOpen)
@@ -71,7 +71,7 @@ namespace PurchMgtImageVwGP11Addin
                     openImage(strDocNumber, bHist, tempTransactionType);
                 }                
             }
-            catch (Exception sFilesEX) { teststr += (" " + sFilesEX.Message); }
+            catch (Exception sFilesEX) { errorText += (" " + sFilesEX.Message); }
         }
 
         private static void zoom_OpenAfterOriginal(System.Object sender, System.EventArgs e)
@@ -97,7 +97,7 @@ namespace PurchMgtImageVwGP11Addin
 
         private static void zoomToImage2(System.Object sender, System.EventArgs e)
         {
-            string teststr = "";
+            string errorText = "";
             try
             {
                 if (InvoiceApprovalsAndAccruals.Forms.ZalmeZoAttachApprovers.ZalmeZoAttachApprovers.IsOpen)
@@ -112,7 +112,7 @@ namespace PurchMgtImageVwGP11Addin
                     openImage(strDocNumber, bHist, tempTransactionType);
                 }
             }
-            catch (Exception sFilesEX) { teststr += (" " + sFilesEX.Message); }
+            catch (Exception sFilesEX) { errorText += (" " + sFilesEX.Message); }
         }
 
         private static void zoomStdApprsPop_ClickAfterOriginal(System.Object sender, System.EventArgs e)
@@ -127,7 +127,7 @@ namespace PurchMgtImageVwGP11Addin
 
         private static void zoomToImage3(System.Object sender, System.EventArgs e)
         {
-            string teststr = "";
+            string errorText = "";
             try
             {
                 if (InvoiceApprovalsAndAccruals.Forms.ZalmeZoAttachApproversPop.ZalmeZoAttachApproversPop.IsOpen)
@@ -142,7 +142,7 @@ namespace PurchMgtImageVwGP11Addin
                     openImage(strDocNumber, bHist, tempTransactionType);
                 }
             }
-            catch (Exception sFilesEX) { teststr += (" " + sFilesEX.Message); }
+            catch (Exception sFilesEX) { errorText += (" " + sFilesEX.Message); }
         }
         #endregion
         #region Open Image
@@ -154,7 +154,7 @@ namespace PurchMgtImageVwGP11Addin
         private static void openImage(string vchr, bool hist, short series)
         {
             string retVal = "";
-            string teststr = "";
+            string sqlstr = "";
             string strRetUrl = "";
             try
             {
@@ -163,9 +163,9 @@ namespace PurchMgtImageVwGP11Addin
                 Events.DataAccess DBaccess = new Events.DataAccess();
                 Cmd_getImgOption.Connection = DBaccess.setSQLStart();
 
-                teststr = "select top 1 zalmeZoOption,USERID,PASSWORD,zalmeZoTableName,zalmeZo_UserDef_1 from DYNAMICS..zalmeZo00015 ";
+                sqlstr = "select top 1 zalmeZoOption,USERID,PASSWORD,zalmeZoTableName,zalmeZo_UserDef_1 from DYNAMICS..zalmeZo00015 ";
 
-                Cmd_getImgOption.CommandText = teststr;
+                Cmd_getImgOption.CommandText = sqlstr;
                 Cmd_getImgOption_Reader = Cmd_getImgOption.ExecuteReader();
 
                 while (Cmd_getImgOption_Reader.Read())
